@@ -1,0 +1,50 @@
+using Obdeno.Model;
+using System.Collections.Generic;
+
+namespace Obdeno
+{
+    public partial class DatabaseCreation
+    {
+        /// <summary>
+        /// Builds a new Group object and all its levels on every call, so repeated calls never
+        /// share Level or TeamPlayed instances. Whatever stores the result must not assume the same
+        /// objects come back each time.
+        /// </summary>
+        public static Group CreateGroup1()
+        {
+            return new Group("1", "Classic", false, 0, new List<Level>
+            {
+                new Level("1", "RONALDO", "RXUHRLONAOOODZLK", "Portugal", "Forward", new List<TeamPlayed>(){ new TeamPlayed("Sporting Lisboa", 2002, 2003), new TeamPlayed("Manchester United", 2003, 2009), new TeamPlayed("Real Madrid", 2009, 2018), new TeamPlayed("Juventus", 2018, 2019)}),
+                new Level("2", "NEYMAR", "EOUNYDBMKNAROUBG", "Brazil", "Forward", new List<TeamPlayed>(){ new TeamPlayed("Santos", 2009, 2013), new TeamPlayed("Barcelona", 2013, 2017), new TeamPlayed("Paris Saint Germain", 2017, 2019) }),
+                new Level("3", "MESSI", "EMVMSQSSUIIYCHBU", "Argentina", "Forward", new List<TeamPlayed>(){ new TeamPlayed("Barcelona", 2004, 2019) }),
+                new Level("4", "DE_BRUYNE", "DYEHYENMMPRUABUL", "Belgium", "Midfielder", new List<TeamPlayed>(){ new TeamPlayed("KRC Genk", 2008, 2012), new TeamPlayed("Werder Bremen", 2012, 2013), new TeamPlayed("Chelsea", 2013, 2014), new TeamPlayed("Wolfsburgo", 2014, 2015), new TeamPlayed("Manchester City", 2015, 2019) }),
+                new Level("5", "BALE", "LLAMZBKFWEBXZELW", "Wales", "Forward", new List<TeamPlayed>(){ new TeamPlayed("Southampton", 2005, 2007), new TeamPlayed("Tottenham Hotspur", 2007, 2013), new TeamPlayed("Real Madrid", 2013, 2019) }),
+                new Level("6", "GRIEZMANN", "GNEHNZRIEKANMSVO", "France", "Forward", new List<TeamPlayed>(){ new TeamPlayed("Real Sociedad", 2009, 2014), new TeamPlayed("Atletico de Madrid", 2014, 2019), new TeamPlayed("Barcelona", 2019, 2019) }),
+                new Level("7", "HAZARD", "HVJWKRAZATPADULT", "Belgium", "Forward", new List<TeamPlayed>(){ new TeamPlayed("Lille", 2007, 2012), new TeamPlayed("Werder Bremen", 2012, 2013), new TeamPlayed("Chelsea", 2012, 2019), new TeamPlayed("Real Madrid", 2019, 2019) }),
+                new Level("8", "SALAH", "AHHYSPSSOQZGMALU", "Egypt", "Forward", new List<TeamPlayed>(){ new TeamPlayed("Arab Contractors", 2010, 2012), new TeamPlayed("Basel", 2012, 2013), new TeamPlayed("Chelsea", 2014, 2015), new TeamPlayed("Fiorentina", 2015, 2015), new TeamPlayed("Roma", 2015, 2017), new TeamPlayed("Liverpool", 2017, 2019) }),
+                new Level("9", "ALEXIS_SANCHEZ", "CHENYIDZXYSAESAL", "Chile", "Forward", new List<TeamPlayed>(){ new TeamPlayed("Cobreloa", 2005, 2006), new TeamPlayed("Colo Colo", 2006, 2007), new TeamPlayed("River Plate", 2007, 2008), new TeamPlayed("Udinese", 2008, 2011), new TeamPlayed("Barcelona", 2011, 2014), new TeamPlayed("Arsenal", 2014, 2018), new TeamPlayed("Manchester United", 2018, 2019), new TeamPlayed("Inter", 2019, 2020)}),
+                new Level("10", "BENZEMA", "EEYMBFBQWAHDAZNG", "France", "Forward", new List<TeamPlayed>(){ new TeamPlayed("Olympique de Lyon", 2004, 2009), new TeamPlayed("Real Madrid", 2009, 2019) }),
+                new Level("11", "VIDAL", "TAADVVDNKYGLICAO", "Chile", "Midfielder", new List<TeamPlayed>(){ new TeamPlayed("Colo Colo", 2005, 2007), new TeamPlayed("Bayer Leverkusen",2007,2011), new TeamPlayed("Juventus",2011, 2015), new TeamPlayed("Bayern Munich",2015,2018), new TeamPlayed("Barcelona",2018,2019) }),
+                new Level("12", "TONI_KROOS", "OIUKVTNRMRKKOMSO", "Germany", "Midfielder", new List<TeamPlayed>(){ new TeamPlayed("Bayern Munich",2007,2008), new TeamPlayed("Bayer Leverkusen",2008,2010), new TeamPlayed("Bayern Munich",2010,2014), new TeamPlayed("Real Madrid",2014,2019) }),
+                new Level("13", "GODIN", "LINSWGDZBDMNOPBC", "Uruguay", "Defender", new List<TeamPlayed>(){ new TeamPlayed("Cerro",2002,2006), new TeamPlayed("Nacional Montevideo",2006,2007), new TeamPlayed("Villarreal",2007,2010), new TeamPlayed("Atletico de Madrid",2010,2019), new TeamPlayed("Inter",2019,2019) }),
+                new Level("14", "COURTOIS", "IRGVYCUOZOPTOJXS", "Belgium", "Goalkeeper", new List<TeamPlayed>(){ new TeamPlayed("KRC Genk",2008,2011), new TeamPlayed("Atletico de Madrid",2011,2014), new TeamPlayed("Chelsea",2014,2018), new TeamPlayed("Real Madrid",2018,2019) }),
+                new Level("15", "CAVANI", "VABFCCVIAOYNANNJ", "Uruguay", "Forward", new List<TeamPlayed>(){ new TeamPlayed("Danubio",2006,2006), new TeamPlayed("Palermo",2006,2010), new TeamPlayed("Napoli",2010,2013), new TeamPlayed("Paris Saint Germain",2013,2019) }),
+                new Level("16", "CHIELLINI", "IIHDLNEIAECDLIHC", "Italy", "Defender", new List<TeamPlayed>(){ new TeamPlayed("Livorno Calcio",2000,2004), new TeamPlayed("Fiorentina",2004,2005), new TeamPlayed("Juventus",2005,2019) }),
+                new Level("17", "SUAREZ", "AXUNZLGHURSWESQI", "Uruguay", "Forward", new List<TeamPlayed>(){ new TeamPlayed("Nacional Montevideo",2005,2006), new TeamPlayed("Groningen",2006,2007), new TeamPlayed("Ajax",2007,2010), new TeamPlayed("Liverpool",2011,2014), new TeamPlayed("Barcelona",2014,2019) }),
+                new Level("18", "TEVEZ", "VQEJATRNZETNZYVR", "Argentina", "Forward", new List<TeamPlayed>(){ new TeamPlayed("Boca Juniors",2001,2004), new TeamPlayed("Corinthians",2004,2006), new TeamPlayed("West Ham",2006,2007), new TeamPlayed("Manchester United",2007,2009), new TeamPlayed("Manchester City",2009,2013), new TeamPlayed("Juventus",2013,2015), new TeamPlayed("Boca Juniors",2015,2016), new TeamPlayed("Shanghai Shenhua",2017,2017), new TeamPlayed("Boca Juniors",2018,2019) }),
+                new Level("19", "NEUER", "UDEHEEYBPENBRWWS", "Germany", "Goalkeeper", new List<TeamPlayed>(){ new TeamPlayed("Schalke 04",2005,2011), new TeamPlayed("Bayern Munich",2011,2019) }),
+                new Level("20", "LEWANDOWSKI", "ENDDZKLKCWIMOAWS", "Poland", "Forward", new List<TeamPlayed>(){ new TeamPlayed("Znicz Pruszkow",2006,2008), new TeamPlayed("Lech Poznan",2008,2010), new TeamPlayed("Borussia Dortmund",2010,2014), new TeamPlayed("Bayern Munich",2014,2019) }),
+                new Level("21", "DI_MARIA", "MOIKISHAEADKRRCH", "Argentina", "Midfielder", new List<TeamPlayed>(){ new TeamPlayed("Rosario Central",2005,2007), new TeamPlayed("Benfica",2007,2010), new TeamPlayed("Real Madrid",2010,2014), new TeamPlayed("Manchester United",2014,2015), new TeamPlayed("Paris Saint Germain",2015,2019) }),
+                new Level("22", "MODRIC", "DAOICKAXBRMHISZK", "Croatia", "Midfielder", new List<TeamPlayed>(){ new TeamPlayed("HSK Zrinjski Mostar",2003,2004), new TeamPlayed("NK Inter Zapresic",2004,2005), new TeamPlayed("Dinamo Zagreb",2005,2008), new TeamPlayed("Tottenham Hotspur",2008,2012), new TeamPlayed("Real Madrid",2012,2019) }),
+                new Level("23", "DIEGO_COSTA", "EHIOCSYOWGDAOTPI", "Spain", "Forward", new List<TeamPlayed>(){ new TeamPlayed("Sporting Braga",2006,2006), new TeamPlayed("Penafiel",2007,2007), new TeamPlayed("Celta de Vigo",2007,2008), new TeamPlayed("Albacete",2008,2009), new TeamPlayed("Real Valladolid",2009,2010), new TeamPlayed("Atletico de Madrid",2010,2011), new TeamPlayed("Rayo Vallecano",2011,2012), new TeamPlayed("Atletico de Madrid",2012,2014), new TeamPlayed("Chelsea",2014,2017), new TeamPlayed("Atletico de Madrid",2017,2019) }),
+                new Level("24", "HIGUAIN", "IATIKHHPUZMFNUGU", "Argentina", "Forward", new List<TeamPlayed>(){ new TeamPlayed("River Plate",2005,2006), new TeamPlayed("Real Madrid",2006,2013), new TeamPlayed("Napoli",2013,2016), new TeamPlayed("Juventus",2016,2018), new TeamPlayed("Milan",2018,2018), new TeamPlayed("Chelsea",2019,2019), new TeamPlayed("Juventus",2019,2019) }),
+                new Level("25", "BUFFON", "UCLBFHNFTOONMDWJ", "Italy", "Goalkeeper", new List<TeamPlayed>(){ new TeamPlayed("Parma",1995,2001), new TeamPlayed("Juventus",2001,2018), new TeamPlayed("Paris Saint Germain",2018,2019), new TeamPlayed("Juventus",2019,2019) }),
+                new Level("26", "IBRAHIMOVIC", "MAYCJIRIINDHBDVO", "Sweden", "Forward", new List<TeamPlayed>(){ new TeamPlayed("Malmo",1999,2001), new TeamPlayed("Ajax",2001,2004), new TeamPlayed("Juventus",2004,2006), new TeamPlayed("Inter",2006,2009), new TeamPlayed("Barcelona",2009,2010), new TeamPlayed("Milan",2010,2012), new TeamPlayed("Paris Saint Germain",2012,2016), new TeamPlayed("Manchester United",2016,2017), new TeamPlayed("Los Angeles Galaxy",2018,2019), new TeamPlayed("Milan",2019,2020) }),
+                new Level("27", "MATUIDI", "TOABDOLIYUMIIYGW", "France", "Midfielder", new List<TeamPlayed>(){ new TeamPlayed("Troyes",2004,2007), new TeamPlayed("Saint Etienne",2007,2011), new TeamPlayed("Paris Saint Germain",2011,2017), new TeamPlayed("Juventus",2017,2019) }),
+                new Level("28", "JAMES_RODRIGUEZ", "ASERUZJIIDGFOEMR", "Colombia", "Midfielder", new List<TeamPlayed>(){ new TeamPlayed("Envigado",2006,2008), new TeamPlayed("Banfield",2008,2010), new TeamPlayed("Porto",2010,2013), new TeamPlayed("Monaco",2013,2014), new TeamPlayed("Real Madrid",2014,2017), new TeamPlayed("Bayern Munich",2017,2019), new TeamPlayed("Real Madrid",2020,2020 )}),
+                new Level("29", "MANDZUKIC", "IVZMUADNDNWCZDKM", "Croatia", "Forward", new List<TeamPlayed>(){ new TeamPlayed("NK Marsonia",2004,2005), new TeamPlayed("NK Zagreb",2005,2007), new TeamPlayed("Dinamo Zagreb",2007,2010), new TeamPlayed("Wolfsburgo",2010,2012), new TeamPlayed("Bayern Munich",2012,2014), new TeamPlayed("Atletico de Madrid",2014,2015), new TeamPlayed("Juventus",2015,2019) }),
+                new Level("30", "SERGIO_RAMOS", "ASIGOEOIGRKMOIRS", "Spain", "Defender", new List<TeamPlayed>(){ new TeamPlayed("Sevilla",2003,2005), new TeamPlayed("Real Madrid",2006,2019) })
+            });
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using Android.Graphics;
+using Java.Net;
+using System;
+using System.IO;
+using System.Threading.Tasks;
+
+namespace Obdeno.Droid.Common
+{
+    public class BitmapConverterDroid : IBitmapConverter
+    {
+        /// <summary>
+        /// Downloads the image at the URL, decodes it and returns its height converted by
+        /// VisualDesign.DescalePixelHeight. Network or decode failures propagate to the caller.
+        /// </summary>
+        public async Task<int> GetImageHeight(string urlStr)
+        {
+            URL url = new URL(urlStr);
+            var bitmap = BitmapFactory.DecodeStreamAsync(await GetStreamAsync(url));
+            return VisualDesign.DescalePixelHeight((await bitmap).Height);
+        }
+
+        private Task<Stream> GetStreamAsync(Java.Net.URL url)
+        {
+            //HttpClient's GetStreamAsync will return earlier than expected. GetStream will block long enouygh.
+            return  Task.Factory.StartNew(() => url.OpenStream()); 
+        }
+
+    }
+}
