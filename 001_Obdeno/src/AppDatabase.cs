@@ -15,9 +15,9 @@ namespace Obdeno
 
         public bool DatabaseWasFullyCreated()
         {
-            // Counts only the Group table; true only when exactly 13 groups exist, so any other
-            // count reports the database as not fully created.
-            return database != null && database.Table<Group>().Count() == 13;
+            // Counts only the Group table; true only when all 12 groups that DatabaseCreation
+            // builds exist, so any other count reports the database as not fully created.
+            return database != null && database.Table<Group>().Count() == 12;
         }
 
         public AppDatabase(string dbPath)
@@ -40,6 +40,25 @@ namespace Obdeno
                     UpdateLevel(lvl);
                 }
             }
+        }
+
+        /// <summary>
+        /// Creates the tables anew, so a seeding that was cut short starts again from the first
+        /// group with the ids numbered from 1.
+        /// </summary>
+        public void ClearTables()
+        {
+            database.DropTable<TeamPlayed>();
+            database.DropTable<Level>();
+            database.DropTable<Group>();
+            database.CreateTable<Group>();
+            database.CreateTable<Level>();
+            database.CreateTable<TeamPlayed>();
+        }
+
+        public void InsertGroupWithChildren(Group group)
+        {
+            database.RunInTransaction(() => database.InsertWithChildren(group, true));
         }
 
         //return list of all groups available

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Obdeno.Helpers;
 using Obdeno.Model;
 using SQLite;
 using SQLiteNetExtensions.Extensions;
@@ -21,29 +20,29 @@ namespace Obdeno
         public static Group CreateManagersGroup1()
         {
             return new Group(
-                id: "1",
-                name: "Managers",
-                crow: false,
-                mid: 0,
-                levels: new List<Level>
+                Name: "1",
+                Category: "Managers",
+                Locked: false,
+                LevelsNeeded: 0,
+                Levels: new List<Level>
                 {
-                    new Level(id: "1",
-                              name: "GUARDIOLA", 
-                              hash: "DMUAOHSOLTRIAMOG",
-                              country: "Spain",
-                              type: "Manager",
-                              teamPlayeds: new List<TeamPlayed> {
+                    new Level(Name: "1",
+                              Answer: "GUARDIOLA", 
+                              ShuffledLetters: "DMUAOHSOLTRIAMOG",
+                              Nationality: "Spain",
+                              Position: "Manager",
+                              TeamPlayeds: new List<TeamPlayed> {
                                   new TeamPlayed("Barcelona", 2008, 2012),
                                   new TeamPlayed("Bayern Munich", 2013, 2016),
                                   new TeamPlayed("Manchester City", 2016, 2019)
                               }
                               ),
-                    new Level(id: "2",
-                              name: "MOURINHO",
-                              hash: "INOUXEOJOPRNOCHM",
-                              country: "Portugal",
-                              type: "Manager",
-                              teamPlayeds: new List<TeamPlayed> {
+                    new Level(Name: "2",
+                              Answer: "MOURINHO",
+                              ShuffledLetters: "INOUXEOJOPRNOCHM",
+                              Nationality: "Portugal",
+                              Position: "Manager",
+                              TeamPlayeds: new List<TeamPlayed> {
                                   new TeamPlayed("Benfica", 2000, 2001),
                                   new TeamPlayed("Leiria", 2001, 2001),
                                   new TeamPlayed("Porto", 2001, 2004),
@@ -54,12 +53,12 @@ namespace Obdeno
                                   new TeamPlayed("Manchester United", 2016, 2019)
                               }
                               ),
-                    new Level(id: "3",
-                              name: "VAN_GAAL",
-                              hash: "AZANIKSVCSGACULV",
-                              country: "Netherlands",
-                              type: "Manager",
-                              teamPlayeds: new List<TeamPlayed> {
+                    new Level(Name: "3",
+                              Answer: "VAN_GAAL",
+                              ShuffledLetters: "AZANIKSVCSGACULV",
+                              Nationality: "Netherlands",
+                              Position: "Manager",
+                              TeamPlayeds: new List<TeamPlayed> {
                                   new TeamPlayed("Ajax", 1991, 1997),
                                   new TeamPlayed("Barcelona", 1997, 2000),
                                   new TeamPlayed("Netherlands", 2000, 2001),
@@ -70,12 +69,12 @@ namespace Obdeno
                                   new TeamPlayed("Manchester United", 2014, 2016)
                               }),
 
-                    new Level(id: "4",
-                              name: "ANCELOTTI",
-                              hash: "LSNCPCBCTCEOIRTA",
-                              country: "Italy",
-                              type: "Manager",
-                               teamPlayeds: new List<TeamPlayed> {
+                    new Level(Name: "4",
+                              Answer: "ANCELOTTI",
+                              ShuffledLetters: "LSNCPCBCTCEOIRTA",
+                              Nationality: "Italy",
+                              Position: "Manager",
+                               TeamPlayeds: new List<TeamPlayed> {
                                   new TeamPlayed("Reggina", 1995, 1996),
                                   new TeamPlayed("Parma", 1996, 1998),
                                   new TeamPlayed("Juventus", 1999, 2001),
@@ -87,45 +86,45 @@ namespace Obdeno
                                   new TeamPlayed("Napoli", 2018, 2019),
                               }),
 
-                    new Level(id: "5",
-                              name: "ZIDANE",
-                              hash: "NTIDRTWVKYAEVIAZ",
-                              country: "France",
-                              type: "Manager",
-                              teamPlayeds: new List<TeamPlayed> {
+                    new Level(Name: "5",
+                              Answer: "ZIDANE",
+                              ShuffledLetters: "NTIDRTWVKYAEVIAZ",
+                              Nationality: "France",
+                              Position: "Manager",
+                              TeamPlayeds: new List<TeamPlayed> {
                                   new TeamPlayed("Real Madrid", 2015, 2018),
                                   new TeamPlayed("Real Madrid", 2019, 2019),
                               }),
 
-                    new Level(id: "6",
-                              name: "KLOPP",
-                              hash: "PHLONOJIZGPPYEFK",
-                              country: "Germany",
-                              type: "Manager",
-                              teamPlayeds: new List<TeamPlayed> {
+                    new Level(Name: "6",
+                              Answer: "KLOPP",
+                              ShuffledLetters: "PHLONOJIZGPPYEFK",
+                              Nationality: "Germany",
+                              Position: "Manager",
+                              TeamPlayeds: new List<TeamPlayed> {
                                   new TeamPlayed("Mainz 05", 2001, 2008),
                                   new TeamPlayed("Borussia Dortmund", 2008, 2015),
                                   new TeamPlayed("Liverpool", 2015, 2019),
                               }),
 
-                    new Level(id: "7",
-                              name: "FERGUSON",
-                              hash: "HNFEHPOUGREFCSUT",
-                              country: "Scotland",
-                              type: "Manager",
-                              teamPlayeds: new List<TeamPlayed> {
+                    new Level(Name: "7",
+                              Answer: "FERGUSON",
+                              ShuffledLetters: "HNFEHPOUGREFCSUT",
+                              Nationality: "Scotland",
+                              Position: "Manager",
+                              TeamPlayeds: new List<TeamPlayed> {
                                   new TeamPlayed("Saint Mirren", 1975, 1978),
                                   new TeamPlayed("Aberdeen", 1978, 1986),
                                   new TeamPlayed("Scotland", 1985, 1986),
                                   new TeamPlayed("Manchester United", 1986, 2013),
                               }),
 
-                    new Level(id: "8", 
-                              name: "DEL_BOSQUE",
-                              hash: "QUDJLEQOBLENESNE",
-                              country: "Spain",
-                              type: "Manager",
-                              teamPlayeds: new List<TeamPlayed> {
+                    new Level(Name: "8", 
+                              Answer: "DEL_BOSQUE",
+                              ShuffledLetters: "QUDJLEQOBLENESNE",
+                              Nationality: "Spain",
+                              Position: "Manager",
+                              TeamPlayeds: new List<TeamPlayed> {
                                   new TeamPlayed("Real Madrid", 1994, 1994),
                                   new TeamPlayed("Real Madrid", 1996, 1996),
                                   new TeamPlayed("Real Madrid", 1999, 2003),
@@ -133,12 +132,12 @@ namespace Obdeno
                                   new TeamPlayed("Spain", 2008, 2016),
                               }),
 
-                    new Level(id: "9",
-                              name: "TITE",
-                              hash: "NJTDYBRSETIDJPQD",
-                              country: "Brazil",
-                              type: "Manager",
-                              teamPlayeds: new List<TeamPlayed> {
+                    new Level(Name: "9",
+                              Answer: "TITE",
+                              ShuffledLetters: "NJTDYBRSETIDJPQD",
+                              Nationality: "Brazil",
+                              Position: "Manager",
+                              TeamPlayeds: new List<TeamPlayed> {
                                   new TeamPlayed("Juventude", 1997, 1998),
                                   new TeamPlayed("Caixas", 1999, 2000),
                                   new TeamPlayed("Gremio", 2001, 2003),
@@ -154,24 +153,24 @@ namespace Obdeno
                                   new TeamPlayed("Brazil", 2016, 2019),
                               }),
 
-                    new Level(id: "10",
-                              name: "LUIS_ENRIQUE",
-                              hash: "OILEURRESIUTVNMQ",
-                              country: "Spain",
-                              type: "Manager",
-                              teamPlayeds: new List<TeamPlayed> {
+                    new Level(Name: "10",
+                              Answer: "LUIS_ENRIQUE",
+                              ShuffledLetters: "OILEURRESIUTVNMQ",
+                              Nationality: "Spain",
+                              Position: "Manager",
+                              TeamPlayeds: new List<TeamPlayed> {
                                   new TeamPlayed("Roma", 2011, 2012),
                                   new TeamPlayed("Celta de Vigo", 2013, 2014),
                                   new TeamPlayed("Barcelona", 2014, 2017),
                                   new TeamPlayed("Spain", 2018, 2019),
                               }),
 
-                    new Level(id: "11",
-                              name: "ALLEGRI",
-                              hash: "QBADGWIGELLOLRRL",
-                              country: "Italy",
-                              type: "Manager",
-                              teamPlayeds: new List<TeamPlayed> {
+                    new Level(Name: "11",
+                              Answer: "ALLEGRI",
+                              ShuffledLetters: "QBADGWIGELLOLRRL",
+                              Nationality: "Italy",
+                              Position: "Manager",
+                              TeamPlayeds: new List<TeamPlayed> {
                                   new TeamPlayed("SPAL", 2004, 2005),
                                   new TeamPlayed("Grosseto", 2005, 2006),
                                   new TeamPlayed("Sassuolo", 2007, 2008),
@@ -180,12 +179,12 @@ namespace Obdeno
                                   new TeamPlayed("Juventus", 2014, 2019),
                               }),
 
-                    new Level(id: "12",
-                              name: "SIMEONE",
-                              hash: "UGSCKPEOEMIIANRG",
-                              country: "Argentina",
-                              type: "Manager",
-                              teamPlayeds: new List<TeamPlayed> {
+                    new Level(Name: "12",
+                              Answer: "SIMEONE",
+                              ShuffledLetters: "UGSCKPEOEMIIANRG",
+                              Nationality: "Argentina",
+                              Position: "Manager",
+                              TeamPlayeds: new List<TeamPlayed> {
                                   new TeamPlayed("Racing de Avellaneda", 2006, 2006),
                                   new TeamPlayed("Estudiantes La Plata", 2006, 2007),
                                   new TeamPlayed("River Plate", 2007, 2008),
@@ -195,12 +194,12 @@ namespace Obdeno
                                   new TeamPlayed("Atletico de Madrid", 2011, 2019),
                               }),
 
-                    new Level(id: "13",
-                              name: "PELLEGRINI",
-                              hash: "JIPYIPRELLEAJGON",
-                              country: "Chile",
-                              type: "Manager",
-                              teamPlayeds: new List<TeamPlayed> {
+                    new Level(Name: "13",
+                              Answer: "PELLEGRINI",
+                              ShuffledLetters: "JIPYIPRELLEAJGON",
+                              Nationality: "Chile",
+                              Position: "Manager",
+                              TeamPlayeds: new List<TeamPlayed> {
                                   new TeamPlayed("Universidad de Chile", 1988, 1988),
                                   new TeamPlayed("Palestino", 1990, 1991),
                                   new TeamPlayed("OHiggins", 1992, 1993),
@@ -217,23 +216,23 @@ namespace Obdeno
                                   new TeamPlayed("West Ham", 2018, 2019),
                               }),
 
-                    new Level(id: "14",
-                              name: "POCHETTINO",
-                              hash: "HANQTCGTOIVEPFPO",
-                              country: "Argentina",
-                              type: "Manager",
-                              teamPlayeds: new List<TeamPlayed> {
+                    new Level(Name: "14",
+                              Answer: "POCHETTINO",
+                              ShuffledLetters: "HANQTCGTOIVEPFPO",
+                              Nationality: "Argentina",
+                              Position: "Manager",
+                              TeamPlayeds: new List<TeamPlayed> {
                                   new TeamPlayed("Espanyol", 2009, 2012),
                                   new TeamPlayed("Southampton", 2013, 2014),
                                   new TeamPlayed("Tottenham Hotspur", 2014, 2019),
                               }),
 
-                    new Level(id: "15",
-                              name: "LOW",
-                              hash: "VBFBVWBNXMBWHYLO",
-                              country: "Germany",
-                              type: "Manager",
-                              teamPlayeds: new List<TeamPlayed> {
+                    new Level(Name: "15",
+                              Answer: "LOW",
+                              ShuffledLetters: "VBFBVWBNXMBWHYLO",
+                              Nationality: "Germany",
+                              Position: "Manager",
+                              TeamPlayeds: new List<TeamPlayed> {
                                   new TeamPlayed("Stuttgart", 1996, 1998),
                                   new TeamPlayed("Fenerbahce", 1998, 1999),
                                   new TeamPlayed("Karlsruher", 1999, 2000),
@@ -243,12 +242,12 @@ namespace Obdeno
                                   new TeamPlayed("Germany", 2006, 2019),
                               }),
 
-                    new Level(id: "16",
-                              name: "LOPETEGUI",
-                              hash: "EGIXGPBERUVTHBLO",
-                              country: "Spain",
-                              type: "Manager",
-                              teamPlayeds: new List<TeamPlayed> {
+                    new Level(Name: "16",
+                              Answer: "LOPETEGUI",
+                              ShuffledLetters: "EGIXGPBERUVTHBLO",
+                              Nationality: "Spain",
+                              Position: "Manager",
+                              TeamPlayeds: new List<TeamPlayed> {
                                   new TeamPlayed("Rayo Vallecano", 2003, 2004),
                                   new TeamPlayed("Real Madrid Castilla", 2008, 2009),
                                   new TeamPlayed("Spain Sub_21", 2010, 2014),
@@ -258,12 +257,12 @@ namespace Obdeno
                                   new TeamPlayed("Sevilla", 2019, 2019),
                               }),
 
-                    new Level(id: "17",
-                              name: "BIANCHI",
-                              hash: "NRDHIASHPMCCNQBI",
-                              country: "Argentina",
-                              type: "Manager",
-                              teamPlayeds: new List<TeamPlayed> {
+                    new Level(Name: "17",
+                              Answer: "BIANCHI",
+                              ShuffledLetters: "NRDHIASHPMCCNQBI",
+                              Nationality: "Argentina",
+                              Position: "Manager",
+                              TeamPlayeds: new List<TeamPlayed> {
                                   new TeamPlayed("Stade de Reims", 1984, 1988),
                                   new TeamPlayed("Niza", 1989, 1990),
                                   new TeamPlayed("Velez Sarsfield", 1993, 1996),
@@ -274,23 +273,23 @@ namespace Obdeno
                                   new TeamPlayed("Boca Juniors", 2013, 2014),
                               }),
 
-                    new Level(id: "18",
-                              name: "KLINSMANN",
-                              hash: "NUNHAIFMQNGSJLKL",
-                              country: "Germany",
-                              type: "Manager",
-                              teamPlayeds: new List<TeamPlayed> {
+                    new Level(Name: "18",
+                              Answer: "KLINSMANN",
+                              ShuffledLetters: "NUNHAIFMQNGSJLKL",
+                              Nationality: "Germany",
+                              Position: "Manager",
+                              TeamPlayeds: new List<TeamPlayed> {
                                   new TeamPlayed("Germany", 2004, 2006),
                                   new TeamPlayed("Bayern Munich", 2008, 2009),
                                   new TeamPlayed("United States", 2011, 2016),
                               }),
 
-                    new Level(id: "19",
-                              name: "HEYNCKES",
-                              hash: "NCWFEYWKGSZCXOHE",
-                              country: "Germany",
-                              type: "Manager",
-                              teamPlayeds: new List<TeamPlayed> {
+                    new Level(Name: "19",
+                              Answer: "HEYNCKES",
+                              ShuffledLetters: "NCWFEYWKGSZCXOHE",
+                              Nationality: "Germany",
+                              Position: "Manager",
+                              TeamPlayeds: new List<TeamPlayed> {
                                   new TeamPlayed("Monchengladbach", 1979, 1987),
                                   new TeamPlayed("Bayern Munich", 1987, 1991),
                                   new TeamPlayed("Athletic Club", 1992, 1994),
@@ -307,12 +306,12 @@ namespace Obdeno
                                   new TeamPlayed("Bayern Munich", 2017, 2018),
                               }),
 
-                    new Level(id: "20",
-                              name: "LIPPI",
-                              hash: "PZRJBPLMSCUICXLI",
-                              country: "Italy",
-                              type: "Manager",
-                              teamPlayeds: new List<TeamPlayed> {
+                    new Level(Name: "20",
+                              Answer: "LIPPI",
+                              ShuffledLetters: "PZRJBPLMSCUICXLI",
+                              Nationality: "Italy",
+                              Position: "Manager",
+                              TeamPlayeds: new List<TeamPlayed> {
                                   new TeamPlayed("Sampdoria", 1982, 1985),
                                   new TeamPlayed("Pontedera", 1985, 1986),
                                   new TeamPlayed("Siena", 1986, 1987),
@@ -331,12 +330,12 @@ namespace Obdeno
                                   new TeamPlayed("China", 2016, 2019),
                               }),
 
-                    new Level(id: "21",
-                              name: "BIELSA",
-                              hash: "GUHEABGRLIDNKUSD",
-                              country: "Argentina",
-                              type: "Manager",
-                              teamPlayeds: new List<TeamPlayed> {
+                    new Level(Name: "21",
+                              Answer: "BIELSA",
+                              ShuffledLetters: "GUHEABGRLIDNKUSD",
+                              Nationality: "Argentina",
+                              Position: "Manager",
+                              TeamPlayeds: new List<TeamPlayed> {
                                   new TeamPlayed("Newells Old Boys", 1990, 1992),
                                   new TeamPlayed("Atlas", 1992, 1994),
                                   new TeamPlayed("Club America", 1995, 1996),
@@ -350,24 +349,24 @@ namespace Obdeno
                                   new TeamPlayed("Leeds United", 2018, 2019)
                               }),
 
-                    new Level(id: "22",
-                              name: "DESCHAMPS",
-                              hash: "SUPSADGMCEANKSHG",
-                              country: "France",
-                              type: "Manager",
-                              teamPlayeds: new List<TeamPlayed> {
+                    new Level(Name: "22",
+                              Answer: "DESCHAMPS",
+                              ShuffledLetters: "SUPSADGMCEANKSHG",
+                              Nationality: "France",
+                              Position: "Manager",
+                              TeamPlayeds: new List<TeamPlayed> {
                                   new TeamPlayed("Monaco", 2001, 2005),
                                   new TeamPlayed("Juventus", 2006, 2007),
                                   new TeamPlayed("Olympique de Marsella", 2009, 2012),
                                   new TeamPlayed("France", 2012, 2019),
                               }),
 
-                    new Level(id: "23",
-                              name: "VALVERDE",
-                              hash: "QPELRVPDVANRULEY",
-                              country: "Spain",
-                              type: "Manager",
-                              teamPlayeds: new List<TeamPlayed> {
+                    new Level(Name: "23",
+                              Answer: "VALVERDE",
+                              ShuffledLetters: "QPELRVPDVANRULEY",
+                              Nationality: "Spain",
+                              Position: "Manager",
+                              TeamPlayeds: new List<TeamPlayed> {
                                   new TeamPlayed("Bilbao Athletic", 2002, 2003),
                                   new TeamPlayed("Athletic Club", 2003, 2005),
                                   new TeamPlayed("Espanyol", 2006, 2008),
@@ -379,24 +378,24 @@ namespace Obdeno
                                   new TeamPlayed("Barcelona", 2017, 2019),
                               }),
 
-                    new Level(id: "24",
-                              name: "PEKERMAN",
-                              hash: "PHNKMPRAEEDWAYRK",
-                              country: "Argentina",
-                              type: "Manager",
-                              teamPlayeds: new List<TeamPlayed> {
+                    new Level(Name: "24",
+                              Answer: "PEKERMAN",
+                              ShuffledLetters: "PHNKMPRAEEDWAYRK",
+                              Nationality: "Argentina",
+                              Position: "Manager",
+                              TeamPlayeds: new List<TeamPlayed> {
                                   new TeamPlayed("Argentina", 2004, 2006),
                                   new TeamPlayed("Toluca", 2007, 2008),
                                   new TeamPlayed("Tigres UANL", 2009, 2009),
                                   new TeamPlayed("Colombia", 2012, 2018),
                               }),
 
-                    new Level(id: "25",
-                              name: "WENGER",
-                              hash: "CDTNRWZEGELPLCEP",
-                              country: "France",
-                              type: "Manager",
-                              teamPlayeds: new List<TeamPlayed> {
+                    new Level(Name: "25",
+                              Answer: "WENGER",
+                              ShuffledLetters: "CDTNRWZEGELPLCEP",
+                              Nationality: "France",
+                              Position: "Manager",
+                              TeamPlayeds: new List<TeamPlayed> {
                                   new TeamPlayed("Nancy", 1984, 1987),
                                   new TeamPlayed("Monaco", 1987, 1994),
                                   new TeamPlayed("Nagoya Grampus", 1994, 1996),

@@ -7,7 +7,7 @@ namespace Obdeno
     /// Seeds the legends content. Each call builds fresh objects from literals and reads no
     /// database or other state.
     /// </summary>
-    public class DatabaseCreation
+    public partial class DatabaseCreation
     {
         /// <summary>
         /// Builds the first legends group with 25 levels, ids "1" to "25" as strings in play order.

@@ -1,5 +1,4 @@
 namespace Obdeno.Droid {
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.2.0.99")]
     public partial class Resource {
         public partial class Style {
             static Style() {

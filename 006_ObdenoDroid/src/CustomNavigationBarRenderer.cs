@@ -7,6 +7,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xamarin.Forms.Platform.Android.AppCompat;
 
+[assembly: ExportRenderer(typeof(NavigationPage), typeof(Obdeno.Droid.CustomNavigationBarRenderer))]
 namespace Obdeno.Droid
 {
     /// <summary>

@@ -30,7 +30,7 @@ namespace Obdeno.Droid.CustomRenders
                 var adView = new AdView(base.Context);
                 switch ((Element as AdBanner).Size)
                 {
-                    case AdBanner.Sizes.Banner:
+                    case AdBanner.Sizes.Standardbanner:
                         adView.AdSize = AdSize.Banner;
                         break;
                     case AdBanner.Sizes.LargeBanner:
@@ -45,7 +45,7 @@ namespace Obdeno.Droid.CustomRenders
                     case AdBanner.Sizes.Leaderboard:
                         adView.AdSize = AdSize.Leaderboard;
                         break;
-                    case AdBanner.Sizes.SmartBanner:
+                    case AdBanner.Sizes.SmartBannerPortrait:
                         adView.AdSize = AdSize.SmartBanner;
                         break;
                     // Any unlisted size falls back to a standard banner.

@@ -2,8 +2,6 @@ using Xamarin.Forms;
 using Android.Content;
 using Xamarin.Forms.Platform.Android;
 using Obdeno.Droid.Renderers;
-using Android.Support.V4.Content.Res;
-using Android.Graphics;
 
 [assembly: ExportRenderer(typeof(ProgressBar), typeof(CustomProgressBarRenderer))]
 namespace Obdeno.Droid.Renderers

@@ -1,9 +1,5 @@
 using Obdeno.CustomRenders;
 using Obdeno.Model;
-using Obdeno.Model.LevelCreation;
-using Obdeno.Repourse.ViewModels;
-using Obdeno.Themes;
-using Obdeno.ViewModels;
 using Obdeno.Views.CustomViews;
 using Rg.Plugins.Popup.Extensions;
 using System;

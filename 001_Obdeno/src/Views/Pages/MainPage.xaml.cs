@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Obdeno.Controllers;
 using Obdeno.CustomRenderers;
 using Obdeno.Localization;
 using Obdeno.Model;
 using Obdeno.Views.PopUps;
-using Obdeno.Views.Templates;
 using Plugin.InAppBilling;
 using Plugin.SimpleAudioPlayer;
 using Rg.Plugins.Popup.Extensions;

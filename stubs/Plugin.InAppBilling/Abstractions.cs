@@ -1,0 +1,40 @@
+// Stand-in for the Plugin.InAppBilling library: only the members the game calls.
+using System;
+using System.Threading.Tasks;
+
+namespace Plugin.InAppBilling.Abstractions
+{
+    public enum ItemType
+    {
+        InAppPurchase,
+        Subscription
+    }
+
+    public enum PurchaseState
+    {
+        Purchased,
+        Canceled
+    }
+
+    public class InAppBillingPurchase
+    {
+        public string Id { get; set; }
+        public string ProductId { get; set; }
+        public string PurchaseToken { get; set; }
+        public PurchaseState State { get; set; }
+        public string Payload { get; set; }
+    }
+
+    public class InAppBillingPurchaseException : Exception
+    {
+        public InAppBillingPurchaseException(string message) : base(message) { }
+    }
+
+    public interface IInAppBilling
+    {
+        Task<bool> ConnectAsync(ItemType itemType);
+        Task<InAppBillingPurchase> PurchaseAsync(string productId, ItemType itemType, string payload);
+        Task<InAppBillingPurchase> ConsumePurchaseAsync(string productId, string purchaseToken);
+        Task DisconnectAsync();
+    }
+}

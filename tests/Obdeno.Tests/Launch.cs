@@ -1,0 +1,28 @@
+using System;
+using System.IO;
+using Android.Device;
+using Xunit;
+
+// Forms keeps its state in statics: the tests run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Obdeno.Tests
+{
+    static class Launch
+    {
+        /// <summary>Starts the game on the phone, by default as a fresh install.</summary>
+        public static Phone Game(string dataFolder = null)
+        {
+            dataFolder = dataFolder ?? NewDataFolder();
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", dataFolder);
+            var phone = new Phone();
+            phone.Start();
+            return phone;
+        }
+
+        public static string NewDataFolder()
+        {
+            return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "obdeno-" + Guid.NewGuid())).FullName;
+        }
+    }
+}
