@@ -91,7 +91,7 @@ namespace Xamarin.Forms.Platform.Android
         public Color GetNamedColor(string name) { return Color.Default; }
         public Task<Stream> GetStreamAsync(Uri uri, CancellationToken cancellationToken) { throw new NotSupportedException("No network on this phone"); }
         public IIsolatedStorageFile GetUserStoreForApplication() { throw new NotSupportedException(); }
-        public void OpenUriAction(Uri uri) { Console.WriteLine("OPEN " + uri); }
+        public void OpenUriAction(Uri uri) { Console.WriteLine("OPEN " + uri.OriginalString); }
 
         public void StartTimer(TimeSpan interval, Func<bool> callback)
         {

@@ -15,6 +15,9 @@ namespace Obdeno.Tests
         {
             dataFolder = dataFolder ?? NewDataFolder();
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", dataFolder);
+            // Each start on a phone is a new process: the app's counters start anew.
+            App.AddCounter = 0;
+            App.RewardedVideoCounter = 0;
             var phone = new Phone();
             phone.Start();
             return phone;

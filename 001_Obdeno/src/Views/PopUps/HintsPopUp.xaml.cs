@@ -68,6 +68,7 @@ namespace Obdeno.Views.PopUps
                 // The paid state is saved to the level before the hint opens, so later taps show
                 // it again for free.
                 Level.SetHintPaid(hint.Key);
+                hint.IsPaid = true;
                 App.Database.UpdateLevel(Level);
 
                 eventTracker.SendEvent("Hints", "HintsTypes", hint.Key);
