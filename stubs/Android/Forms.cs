@@ -31,7 +31,6 @@ namespace Xamarin.Forms.Platform.Android
 {
     public static class Forms
     {
-        public static bool IsInitialized { get; private set; }
         public static Context Context { get; private set; }
 
         public static void Init(Context activity, Bundle bundle)
@@ -50,7 +49,6 @@ namespace Xamarin.Forms.Platform.Android
                 Console.WriteLine($"ALERT {alert.Title}: {alert.Message} [{alert.Cancel}]");
                 alert.SetResult(false);
             });
-            IsInitialized = true;
         }
     }
 
@@ -164,7 +162,6 @@ namespace Xamarin.Forms.Platform.Android
         bool paused;
 
         public static int ToolbarResource { get; set; }
-        public static int TabLayoutResource { get; set; }
 
         protected void LoadApplication(Application application)
         {

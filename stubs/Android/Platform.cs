@@ -80,10 +80,10 @@ namespace Android.Content.Res
 
 namespace Android.Content.PM
 {
-    public enum PackageInfoFlags { Activities = 1 }
+    public enum PackageInfoFlags { }
 
     [Flags]
-    public enum ConfigChanges { Orientation = 128, ScreenSize = 1024, UiMode = 512, ScreenLayout = 256, SmallestScreenSize = 2048 }
+    public enum ConfigChanges { Orientation = 128, ScreenSize = 1024 }
 
     public class PackageInfo
     {

@@ -41,9 +41,9 @@ namespace Android.Gms.Ads
 
         public AdSize AdSize { get; set; }
         public string AdUnitId { get; set; }
-        public bool IsLoaded { get; private set; }
 
-        public void LoadAd(AdRequest request) { IsLoaded = true; }
+        // The banner loads at once; the phone shows it as a line.
+        public void LoadAd(AdRequest request) { }
 
         public override string ToString() { return "AD banner " + AdSize; }
     }

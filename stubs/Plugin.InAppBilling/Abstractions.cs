@@ -6,8 +6,7 @@ namespace Plugin.InAppBilling.Abstractions
 {
     public enum ItemType
     {
-        InAppPurchase,
-        Subscription
+        InAppPurchase
     }
 
     public enum PurchaseState
@@ -18,11 +17,9 @@ namespace Plugin.InAppBilling.Abstractions
 
     public class InAppBillingPurchase
     {
-        public string Id { get; set; }
         public string ProductId { get; set; }
         public string PurchaseToken { get; set; }
         public PurchaseState State { get; set; }
-        public string Payload { get; set; }
     }
 
     public class InAppBillingPurchaseException : Exception

@@ -34,9 +34,7 @@ namespace Plugin.InAppBilling
         {
             var purchase = new InAppBillingPurchase
             {
-                Id = Guid.NewGuid().ToString("N"),
                 ProductId = productId,
-                Payload = payload,
                 State = PurchaseState.Canceled
             };
             lock (gate)

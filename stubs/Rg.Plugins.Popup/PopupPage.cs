@@ -10,12 +10,9 @@ namespace Rg.Plugins.Popup
 {
     public static class Popup
     {
-        public static bool IsInitialized { get; private set; }
-
-        // The Android library needs the activity; the stand-in only notes the start.
+        // The Android library hooks into the activity here; the stand-in needs nothing.
         public static void Init(object context)
         {
-            IsInitialized = true;
         }
     }
 }

@@ -39,8 +39,6 @@ namespace Xamarin.Essentials
             File.WriteAllLines(FilePath, values.Select(v => v.Key + "\t" + v.Value));
         }
 
-        public static bool ContainsKey(string key) { return Load().ContainsKey(key); }
-
         public static string Get(string key, string defaultValue)
         {
             return Load().TryGetValue(key, out var value) ? value : defaultValue;
@@ -98,7 +96,6 @@ namespace Xamarin.Essentials
     public class ShareTextRequest
     {
         public string Title { get; set; }
-        public string Text { get; set; }
         public string Uri { get; set; }
     }
 
@@ -106,7 +103,7 @@ namespace Xamarin.Essentials
     {
         public static Task RequestAsync(ShareTextRequest request)
         {
-            Console.WriteLine($"SHARE {request.Title}: {request.Text} {request.Uri}".Replace("  ", " "));
+            Console.WriteLine($"SHARE {request.Title}: {request.Uri}");
             return Task.CompletedTask;
         }
     }

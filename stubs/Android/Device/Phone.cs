@@ -41,8 +41,6 @@ namespace Android.Device
         /// <summary>Everything printed since the start: screens and the lines of the services.</summary>
         public string Output { get { lock (output) return output.ToString(); } }
 
-        public IReadOnlyList<Exception> Crashes => crashes;
-
         public static void Main()
         {
             var phone = new Phone();
