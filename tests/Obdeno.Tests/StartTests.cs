@@ -1,4 +1,6 @@
 using System.IO;
+using Obdeno.Model;
+using SQLite;
 using Xunit;
 
 namespace Obdeno.Tests
@@ -27,6 +29,25 @@ namespace Obdeno.Tests
             Assert.Contains("== Group 1 ==  [1] 10", phone.Screen);
             Assert.Contains("<tick.png>", phone.Screen);
             phone.Stop();
+        }
+    
+        [Fact]
+        public void AStartAfterAnInterruptedSeedingSeedsTheTablesAnew()
+        {
+            string data = Launch.NewDataFolder();
+            Launch.Game(data).Stop();
+            using (var db = new SQLiteConnection(Path.Combine(data, "TodoSQLite.db3")))
+                db.Execute("delete from \"Group\" where \"ID\" > ?", 5);
+
+            var phone = Launch.Game(data);
+            Assert.Contains("Loading...", phone.Output);
+            phone.Stop();
+            using (var db = new SQLiteConnection(Path.Combine(data, "TodoSQLite.db3")))
+            {
+                Assert.Equal(12, db.Table<Group>().Count());
+                Assert.Equal(345, db.Table<Level>().Count());
+                Assert.Equal("MIJATOVIC", db.Get<Level>(318).Answer);
+            }
         }
     }
 }
