@@ -249,7 +249,7 @@ namespace Obdeno
                 });
             // Position strings are stored as given and shown as they are. No check here compares
             // them against a fixed list.
-            var level27 = new Level("27", "FALCAO", "GLFCXNVOMAAGPIMT", "Colombia", "Forwad",
+            var level27 = new Level("27", "FALCAO", "GLFCXNVOMAAGPIMT", "Colombia", "Forward",
                 new List<TeamPlayed>
                 {
                     new TeamPlayed("Lanceros Boyaca", 1999, 2000),

@@ -58,7 +58,7 @@ namespace Obdeno
 			new List<TeamPlayed>()
 			{ new TeamPlayed("Roeselare", 2008, 2009), new TeamPlayed("Brugge", 2009, 2011), new TeamPlayed("Borussia Dortmund", 2011, 2013), new TeamPlayed("Wolfsburgo", 2013, 2015), new TeamPlayed("Inter", 2015, 2019) }),
 
-				new Level("8", "ETOO", "CFHHOXVVYUTJZEOX", "Cameroon", "Forwad",
+				new Level("8", "ETOO", "CFHHOXVVYUTJZEOX", "Cameroon", "Forward",
 			new List<TeamPlayed>()
 			{ new TeamPlayed("Leganes", 1997, 1998), new TeamPlayed("Real Madrid", 1998, 1999), new TeamPlayed("Espanyol", 1999, 1999), new TeamPlayed("Mallorca", 2000, 2004), new TeamPlayed("Barcelona", 2004, 2009),
 			new TeamPlayed("Inter", 2009, 2011), new TeamPlayed("Anji Majachkala", 2011, 2013), new TeamPlayed("Chelsea", 2013, 2014), new TeamPlayed("Everton", 2014, 2015), new TeamPlayed("Sampdoria", 2015, 2015),

@@ -22,6 +22,7 @@ namespace Obdeno.Tests
 
             phone.Tap("Nationality");
             Assert.Contains("---- popup ----\nNationality\nPortugal\n[1] Close", phone.Screen);
+            Assert.StartsWith("== Level 1 ==  10\n", phone.Screen);
             Assert.Contains("ANALYTICS Hints {HintsTypes=NationalityHint}", phone.Output);
             phone.Tap("Close");
             phone.Tap("Nationality");

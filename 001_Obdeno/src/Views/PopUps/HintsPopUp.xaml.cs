@@ -70,6 +70,7 @@ namespace Obdeno.Views.PopUps
                 Level.SetHintPaid(hint.Key);
                 hint.IsPaid = true;
                 App.Database.UpdateLevel(Level);
+                MessagingCenter.Send((App)Application.Current, "UpdateCoinsOnNavigationBar");
 
                 eventTracker.SendEvent("Hints", "HintsTypes", hint.Key);
                 eventTracker.SendEvent("Hints", "HintsLevel", Level.Answer);
