@@ -33,11 +33,11 @@ namespace Obdeno
         public static int RewardedVideoCounter = 0;
         public static int RewardedVideoLimit = 3;
 
-        public static string InterstitialAndroidId = "obdeno-interstitial";
+        public static string InterstitialAndroidId = "ca-app-pub-3940256099942544/1033173712";
         public static string RewardedVideoUser = "obdeno-player";
-        public static string RewardedVideoAndroidId = "obdeno-rewarded-video";
-        public static string BannerAndroidId = "obdeno-banner";
-        public static string BigBannerAndroidId = "obdeno-big-banner";
+        public static string RewardedVideoAndroidId = "ca-app-pub-3940256099942544/5224354917";
+        public static string BannerAndroidId = "ca-app-pub-3940256099942544/6300978111";
+        public static string BigBannerAndroidId = "ca-app-pub-3940256099942544/6300978111";
 
         // The order fixes the ids of groups and levels: levels of a group get consecutive ids.
         private static readonly Func<Group>[] groupsInOrder =

@@ -1,7 +1,9 @@
 using Android.App;
+using Android.Content;
 using Android.Content.PM;
 using Android.OS;
 using Plugin.CurrentActivity;
+using Plugin.InAppBilling;
 using Xamarin.Forms.Platform.Android;
 
 namespace Obdeno.Droid
@@ -26,6 +28,19 @@ namespace Obdeno.Droid
             App.ScreenHeight = Resources.DisplayMetrics.HeightPixels / Resources.DisplayMetrics.Density;
 
             LoadApplication(new App());
+        }
+
+        // Back closes the top popup first; with none open, Forms goes back a page.
+        public override void OnBackPressed()
+        {
+            Rg.Plugins.Popup.Popup.SendBackPressed(base.OnBackPressed);
+        }
+
+        // The store answers a purchase through the activity; the billing library finishes it.
+        protected override void OnActivityResult(int requestCode, Result resultCode, Intent data)
+        {
+            base.OnActivityResult(requestCode, resultCode, data);
+            InAppBillingImplementation.HandleActivityResult(requestCode, resultCode, data);
         }
     }
 }

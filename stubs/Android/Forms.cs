@@ -184,6 +184,13 @@ namespace Xamarin.Forms.Platform.Android
             paused = false;
         }
 
+        // Forms hands Back to the shown page first: a NavigationPage goes back a page.
+        public override void OnBackPressed()
+        {
+            if (application?.MainPage?.SendBackButtonPressed() != true)
+                base.OnBackPressed();
+        }
+
         // Sleep saves the Properties, as the Forms activity does when Android pauses it.
         protected override void OnPause()
         {

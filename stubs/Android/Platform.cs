@@ -144,6 +144,28 @@ namespace Android.Content
         public Resources Resources { get; } = new Resources();
         public Context ApplicationContext => Android.App.Application.Context;
     }
+
+    public class Intent
+    {
+        readonly Dictionary<string, string> extras = new Dictionary<string, string>();
+
+        public Intent() { }
+
+        public Intent(Context packageContext, Type type) { Component = type; }
+
+        internal Type Component { get; }
+
+        public Intent PutExtra(string name, string value)
+        {
+            extras[name] = value;
+            return this;
+        }
+
+        public string GetStringExtra(string name)
+        {
+            return extras.TryGetValue(name, out var value) ? value : null;
+        }
+    }
 }
 
 namespace Android.App
@@ -163,17 +185,62 @@ namespace Android.App
         public ConfigChanges ConfigurationChanges { get; set; }
     }
 
+    public enum Result
+    {
+        Canceled = 0,
+        Ok = -1
+    }
+
     public class Activity : Context
     {
+        // The activity that started this one for a result, and the result it gets.
+        Activity caller;
+        int requestCode;
+        Result resultCode = Result.Canceled;
+        Intent resultData;
+
         public Activity() : base(Application.Context)
         {
         }
+
+        public Intent Intent { get; private set; }
+        internal bool IsFinishing { get; private set; }
 
         protected virtual void OnCreate(Bundle savedInstanceState) { }
         protected virtual void OnStart() { }
         protected virtual void OnResume() { }
         protected virtual void OnPause() { }
         protected virtual void OnStop() { }
+
+        // With nothing else to go back to, Back finishes the activity and the app leaves.
+        public virtual void OnBackPressed() { Finish(); }
+
+        protected virtual void OnActivityResult(int requestCode, Result resultCode, Intent data) { }
+
+        // Starts the activity the intent names above this one; its result comes back here once it
+        // finishes.
+        public void StartActivityForResult(Intent intent, int requestCode)
+        {
+            var started = (Activity)Activator.CreateInstance(intent.Component);
+            started.Intent = intent;
+            started.caller = this;
+            started.requestCode = requestCode;
+            started.PerformCreate(null);
+        }
+
+        public void SetResult(Result resultCode, Intent data)
+        {
+            this.resultCode = resultCode;
+            resultData = data;
+        }
+
+        // Android hands the result to the caller on the main thread, after this activity is gone.
+        public void Finish()
+        {
+            IsFinishing = true;
+            if (caller != null)
+                Looper.MainLooper.Post(() => caller.OnActivityResult(requestCode, resultCode, resultData));
+        }
 
         internal void PerformCreate(Bundle bundle) { OnCreate(bundle); }
         internal void PerformStart() { OnStart(); }

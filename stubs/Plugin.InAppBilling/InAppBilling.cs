@@ -2,6 +2,10 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using Android.App;
+using Android.Content;
+using Android.OS;
+using Plugin.CurrentActivity;
 using Plugin.InAppBilling.Abstractions;
 
 namespace Plugin.InAppBilling
@@ -21,6 +25,11 @@ namespace Plugin.InAppBilling
         static readonly object gate = new object();
         // Paid purchases the store has answered and that are not consumed yet.
         static readonly List<InAppBillingPurchase> unconsumed = new List<InAppBillingPurchase>();
+        // The purchase that waits for the store's answer.
+        static TaskCompletionSource<InAppBillingPurchase> pending;
+        const int purchaseRequestCode = 1001;
+        const string productIdExtra = "productId";
+        const string tokenExtra = "purchaseToken";
 
         public static void AnswerNextPurchasePaid()
         {
@@ -30,25 +39,52 @@ namespace Plugin.InAppBilling
 
         public Task<bool> ConnectAsync(ItemType itemType) => Task.FromResult(true);
 
+        // The purchase waits for the store's answer, which reaches the activity as its result.
         public Task<InAppBillingPurchase> PurchaseAsync(string productId, ItemType itemType, string payload)
         {
+            var activity = CrossCurrentActivity.Current.Activity;
+            pending = new TaskCompletionSource<InAppBillingPurchase>();
+            activity.StartActivityForResult(new Intent(activity, typeof(StorePurchaseActivity)).PutExtra(productIdExtra, productId), purchaseRequestCode);
+            return pending.Task;
+        }
+
+        // MainActivity.OnActivityResult hands every result on; the store's answer ends the purchase.
+        public static void HandleActivityResult(int requestCode, Result resultCode, Intent data)
+        {
+            if (requestCode != purchaseRequestCode || pending == null)
+                return;
             var purchase = new InAppBillingPurchase
             {
-                ProductId = productId,
-                State = PurchaseState.Canceled
+                ProductId = data.GetStringExtra(productIdExtra),
+                PurchaseToken = data.GetStringExtra(tokenExtra),
+                State = resultCode == Result.Ok ? PurchaseState.Purchased : PurchaseState.Canceled
             };
-            lock (gate)
-            {
-                if (nextPurchasePaid)
-                {
-                    nextPurchasePaid = false;
-                    purchase.State = PurchaseState.Purchased;
-                    purchase.PurchaseToken = Guid.NewGuid().ToString("N");
+            if (purchase.State == PurchaseState.Purchased)
+                lock (gate)
                     unconsumed.Add(purchase);
+            Console.WriteLine($"PURCHASE {purchase.ProductId} {(purchase.State == PurchaseState.Purchased ? "paid" : "unpaid")}");
+            var finished = pending;
+            pending = null;
+            finished.SetResult(purchase);
+        }
+
+        // The store's purchase screen: it answers unpaid, unless a test's own call said paid.
+        class StorePurchaseActivity : Activity
+        {
+            protected override void OnCreate(Bundle savedInstanceState)
+            {
+                bool paid;
+                lock (gate)
+                {
+                    paid = nextPurchasePaid;
+                    nextPurchasePaid = false;
                 }
+                var answer = new Intent().PutExtra(productIdExtra, Intent.GetStringExtra(productIdExtra));
+                if (paid)
+                    answer.PutExtra(tokenExtra, Guid.NewGuid().ToString("N"));
+                SetResult(paid ? Result.Ok : Result.Canceled, answer);
+                Finish();
             }
-            Console.WriteLine($"PURCHASE {productId} {(purchase.State == PurchaseState.Purchased ? "paid" : "unpaid")}");
-            return Task.FromResult(purchase);
         }
 
         public Task<InAppBillingPurchase> ConsumePurchaseAsync(string productId, string purchaseToken)

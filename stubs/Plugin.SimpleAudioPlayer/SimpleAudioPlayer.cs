@@ -1,5 +1,6 @@
 // Stand-in for the Plugin.SimpleAudioPlayer library: only the members the game calls.
 using System;
+using Android.App;
 
 namespace Plugin.SimpleAudioPlayer
 {
@@ -16,15 +17,17 @@ namespace Plugin.SimpleAudioPlayer
         public static ISimpleAudioPlayer Current => implementation.Value;
     }
 
-    // The speaker: playing prints the loaded file's name on Console.
+    // The speaker: it loads the named sound from the app's assets, and playing prints its name.
     class ConsoleSpeaker : ISimpleAudioPlayer
     {
         string loaded;
 
+        // A file the app does not ship fails here, as opening the asset fails on Android.
         public bool Load(string fileName)
         {
-            loaded = string.IsNullOrWhiteSpace(fileName) ? null : fileName;
-            return loaded != null;
+            using (Application.Context.Assets.Open(fileName))
+                loaded = fileName;
+            return true;
         }
 
         public void Play()

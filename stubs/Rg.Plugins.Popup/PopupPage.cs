@@ -14,6 +14,16 @@ namespace Rg.Plugins.Popup
         public static void Init(object context)
         {
         }
+
+        // The activity's Back: it closes the top popup, else the activity's own Back runs.
+        public static void SendBackPressed(Action backPressedHandler)
+        {
+            var stack = PopupNavigation.Instance.PopupStack;
+            if (stack.Count > 0)
+                PopupNavigation.Instance.RemovePageAsync(stack[stack.Count - 1]);
+            else
+                backPressedHandler();
+        }
     }
 }
 

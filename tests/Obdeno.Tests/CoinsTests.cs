@@ -80,9 +80,13 @@ namespace Obdeno.Tests
             phone.Tap("Watch a video");
             Assert.Contains("AD rewarded video", phone.Output);
             Assert.Contains("== Menu ==  20\n", phone.Screen);
-            phone.Tap("Close");
-            Assert.Contains("== Menu ==  [1] 20\n", phone.Screen);
-            phone.Stop();
+            // Back closes just the popup, then goes back a page, then leaves from the first page.
+            phone.Input("back");
+            Assert.StartsWith("== Menu ==  [1] 20\n", phone.Screen);
+            Assert.DoesNotContain("---- popup ----", phone.Screen);
+            phone.Input("back");
+            Assert.Contains("[1] PLAY", phone.Screen);
+            Assert.False(phone.Input("back"));
         }
     }
 }

@@ -13,7 +13,8 @@ namespace Obdeno.Tests
         /// <summary>Starts the game on the phone, by default as a fresh install.</summary>
         public static Phone Game(string dataFolder = null)
         {
-            dataFolder = dataFolder ?? NewDataFolder();
+            // A fresh install's data folder does not exist yet: the phone creates it.
+            dataFolder = dataFolder ?? Path.Combine(Path.GetTempPath(), "obdeno-" + Guid.NewGuid());
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", dataFolder);
             // Each start on a phone is a new process: the app's counters start anew.
             App.AddCounter = 0;

@@ -71,6 +71,8 @@ namespace Android.Device
                 crashes.Add(e);
                 Console.WriteLine("CRASH " + e);
             };
+            // Android gives the installed app its data folder.
+            Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create);
             looper.Post(() =>
             {
                 PopupNavigation.Instance.PopAllAsync(false);
@@ -133,13 +135,8 @@ namespace Android.Device
 
         bool Back()
         {
-            if (PopupNavigation.Instance.PopupStack.Count > 0)
-                PopupNavigation.Instance.PopAsync();
-            else if (Xamarin.Forms.Application.Current.MainPage is NavigationPage navigation && navigation.StackDepth > 1)
-                navigation.PopAsync();
-            else
-                return false;
-            return true;
+            activity.OnBackPressed();
+            return !activity.IsFinishing;
         }
 
         // Waits until the main thread has nothing queued, running or timed, and has shown it.
