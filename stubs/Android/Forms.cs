@@ -214,7 +214,6 @@ namespace Xamarin.Forms.Platform.Android
 
     public interface IVisualElementRenderer
     {
-        VisualElement Element { get; }
         AView View { get; }
         void SetElement(VisualElement element);
     }
@@ -226,7 +225,6 @@ namespace Xamarin.Forms.Platform.Android
         public TElement Element { get; private set; }
         protected bool AutoPackage { get; set; } = true;
 
-        VisualElement IVisualElementRenderer.Element => Element;
         AView IVisualElementRenderer.View => this;
 
         public void SetElement(VisualElement element)

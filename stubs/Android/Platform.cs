@@ -142,7 +142,6 @@ namespace Android.Content
         public string PackageName => packageInfo.PackageName;
         public AssetManager Assets { get; }
         public Resources Resources { get; } = new Resources();
-        public Context ApplicationContext => Android.App.Application.Context;
     }
 
     public class Intent

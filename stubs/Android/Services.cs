@@ -81,8 +81,6 @@ namespace Android.Gms.Ads.Reward
 {
     public interface IRewardItem
     {
-        string Type { get; }
-        int Amount { get; }
     }
 
     public interface IRewardedVideoAdListener
@@ -108,8 +106,6 @@ namespace Android.Gms.Ads.Reward
 
     class RewardItem : IRewardItem
     {
-        public string Type => "coins";
-        public int Amount => 1;
     }
 
     class RewardedVideoAd : IRewardedVideoAd
@@ -164,7 +160,7 @@ namespace Plugin.CurrentActivity
 
     public interface ICurrentActivity
     {
-        Activity Activity { get; set; }
+        Activity Activity { get; }
         Context AppContext { get; }
         void Init(Activity activity, Bundle bundle);
     }
@@ -176,7 +172,7 @@ namespace Plugin.CurrentActivity
 
     class CurrentActivityImplementation : ICurrentActivity
     {
-        public Activity Activity { get; set; }
+        public Activity Activity { get; private set; }
         public Context AppContext => Application.Context;
 
         public void Init(Activity activity, Bundle bundle) { Activity = activity; }

@@ -19,12 +19,11 @@ namespace Android.Views
         public Resources Resources => Context.Resources;
         public int Id { get; set; }
         public float ScaleY { get; set; } = 1;
-        public int[] Padding { get; private set; } = new int[4];
         internal List<View> Children { get; } = new List<View>();
 
+        // Nothing here is drawn, so padding changes nothing the phone shows.
         public void SetPadding(int left, int top, int right, int bottom)
         {
-            Padding = new[] { left, top, right, bottom };
         }
 
         public T FindViewById<T>(int id) where T : View

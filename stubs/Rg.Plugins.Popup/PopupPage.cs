@@ -85,7 +85,7 @@ namespace Rg.Plugins.Popup.Services
         public Task PushAsync(PopupPage page, bool animate = true)
         {
             if (stack.Contains(page))
-                throw new InvalidOperationException("The page has been pushed already. Pop or remove the page before to push it again");
+                throw new InvalidOperationException("This popup is shown already: close it before showing it again");
             // The popup hangs under the app's main page, so its Navigation reaches the
             // navigation stack of the game.
             page.Parent = Application.Current.MainPage;
@@ -98,7 +98,7 @@ namespace Rg.Plugins.Popup.Services
         public Task PopAsync(bool animate = true)
         {
             if (stack.Count == 0)
-                throw new IndexOutOfRangeException("No Page in PopupStack");
+                throw new IndexOutOfRangeException("No popup is shown, so none can be closed");
             return RemovePageAsync(stack[stack.Count - 1], animate);
         }
 

@@ -56,19 +56,20 @@ namespace Xamarin.Essentials
 
     public static class VersionTracking
     {
-        const string versionsKey = "VersionTracking.Versions";
+        // The versions installed so far, oldest first, one preference separated by commas.
+        const string versionsKey = "installedVersions";
         static List<string> versions = new List<string>();
 
         // Each start notes the installed version once; the history says what came before.
         public static void Track()
         {
             var history = Preferences.Get(versionsKey, "");
-            versions = history.Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries).ToList();
+            versions = history.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).ToList();
             IsFirstLaunchForCurrentVersion = !versions.Contains(CurrentVersion);
             if (IsFirstLaunchForCurrentVersion)
             {
                 versions.Add(CurrentVersion);
-                Preferences.Set(versionsKey, string.Join("|", versions));
+                Preferences.Set(versionsKey, string.Join(",", versions));
             }
         }
 
