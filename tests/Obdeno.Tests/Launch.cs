@@ -14,7 +14,7 @@ namespace Obdeno.Tests
         public static Phone Game(string dataFolder = null)
         {
             // A fresh install's data folder does not exist yet: the phone creates it.
-            dataFolder = dataFolder ?? Path.Combine(Path.GetTempPath(), "obdeno-" + Guid.NewGuid());
+            dataFolder = dataFolder ?? Path.Combine(NewDataFolder(), "data");
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", dataFolder);
             // Each start on a phone is a new process: the app's counters start anew.
             App.AddCounter = 0;
