@@ -383,7 +383,7 @@ namespace Obdeno
                 });
             // EL_SHAARAWY needs three As and, leaving out the underscore, ten letters in all. The
             // pool supplies AYELASRBWIZBHLAA with three As.
-            var level9 = new Level("9", "EL_SHAARAWY", "AYELASRBWIZBHLAA", "England", "Forward",
+            var level9 = new Level("9", "EL_SHAARAWY", "AYELASRBWIZBHLAA", "Italy", "Forward",
                 new List<TeamPlayed>
                 {
                     new TeamPlayed("Genoa", 2008, 2010),

@@ -85,7 +85,7 @@ namespace Obdeno
                     new TeamPlayed("Monaco", 2018, 2019),
                 }),
 
-                new Level("9", "DELE_ALLI", "DACLLELAFIAUEEDY", "France", "Midfielder", new List<TeamPlayed>
+                new Level("9", "DELE_ALLI", "DACLLELAFIAUEEDY", "England", "Midfielder", new List<TeamPlayed>
                 {
                     new TeamPlayed("Milton Keynes Dons", 2012, 2015),
                     new TeamPlayed("Tottenham Hotspur", 2015, 2019),

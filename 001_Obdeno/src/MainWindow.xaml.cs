@@ -20,18 +20,19 @@ namespace Obdeno
             f = f + 1;
             double score = a / b * 2211 + 3096 + 1452 + 31 * (42 * f + 112);
             f = f - 1;
-            // Two wrong guesses are allowed; a correct obdeno does not use up a try.
+            // Two wrong guesses are allowed; a correct obdeno does not use up a try, and text that
+            // is not a whole number counts as a wrong guess.
             if (try_count > 0)
             {
-                if (score == Int64.Parse(polje.Text))
+                if (Int64.TryParse(polje.Text, out long guess) && score == guess)
                 {
                     MessageBox.Show("Ugotovil si pravilno");
                 }
                 else
                 {
-                    // Shows the count before it is decremented.
-                    MessageBox.Show("Ni pravilno. Imaš še " + try_count.ToString() + " poskusov");
+                    // Shows the tries that are left after this one.
                     try_count--;
+                    MessageBox.Show("Ni pravilno. Imaš še " + try_count.ToString() + " poskusov");
                 }
             }
             else

@@ -378,9 +378,9 @@ namespace Obdeno.Droid.Common
             // over the camera.
             Finish();
 
-            // System.Uri throws UriFormatException for a relative or malformed link, after the
-            // activity has already been finished.
-            var uri = new System.Uri(url);
+            // A relative or malformed link opens nothing: the activity is finished already.
+            if (!System.Uri.TryCreate(url, UriKind.Absolute, out var uri))
+                return;
 
             var domains = BrandStrings.BranchDomains;
             // ActionPrefix may end in a colon (as in "app:"); trimming it lets it compare with

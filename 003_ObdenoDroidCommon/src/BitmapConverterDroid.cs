@@ -10,13 +10,17 @@ namespace Obdeno.Droid.Common
     {
         /// <summary>
         /// Downloads the image at the URL, decodes it and returns its height converted by
-        /// VisualDesign.DescalePixelHeight. Network or decode failures propagate to the caller.
+        /// VisualDesign.DescalePixelHeight. Network or decode failures propagate to the caller; the
+        /// connection's stream is closed either way.
         /// </summary>
         public async Task<int> GetImageHeight(string urlStr)
         {
             URL url = new URL(urlStr);
-            var bitmap = BitmapFactory.DecodeStreamAsync(await GetStreamAsync(url));
-            return VisualDesign.DescalePixelHeight((await bitmap).Height);
+            using (var stream = await GetStreamAsync(url))
+            {
+                var bitmap = BitmapFactory.DecodeStreamAsync(stream);
+                return VisualDesign.DescalePixelHeight((await bitmap).Height);
+            }
         }
 
         private Task<Stream> GetStreamAsync(Java.Net.URL url)

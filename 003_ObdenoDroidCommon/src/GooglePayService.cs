@@ -242,13 +242,13 @@ namespace Obdeno.Droid.Common
                     TransactionInfo = new TransactionInfoDto()
                     {
                         TotalPriceStatus = "FINAL",
-                        TotalPrice = $"{BagMgr.GrandTotal}",
+                        TotalPrice = FormattableString.Invariant($"{BagMgr.GrandTotal}"),
                         CountryCode = "US",
                         CurrencyCode = "USD",
                         TotalPriceLabel = "Total",
                         DisplayItems = new List<DisplayItemDto>()
                         {
-                            new DisplayItemDto() { Label = "Subtotal", Type = "SUBTOTAL", Price = $"{BagMgr.MyBag.SubTotal}"}
+                            new DisplayItemDto() { Label = "Subtotal", Type = "SUBTOTAL", Price = FormattableString.Invariant($"{BagMgr.MyBag.SubTotal}")}
                         },
                         CheckoutOption = "COMPLETE_IMMEDIATE_PURCHASE"
 
@@ -472,17 +472,16 @@ namespace Obdeno.Droid.Common
                     BillingAddress = GetAddressFromDto(paymentDataDto.PaymentMethodData.Info.BillingAddress)
                 };
 
-                // This shipment uses the address from Google Pay and is kept only for
-                // pick-up-in-store bags.
+                // This shipment uses the address the user picked in Google Pay and is kept for
+                // every bag that ships to an address.
                 result.Shipment = new Shipment()
                 {
                     ShippingMethod = BagMgr.DefaultShipment?.ShippingMethod,
                     ShippingAddress = GetAddressFromDto(paymentDataDto.ShippingAddress)
                 };
 
-                // For any bag that is not a pick-up-in-store bag, the shipment from Google Pay is
-                // discarded and the bag's existing default shipment is used.
-                if (!BagMgr.MyBag.IsBopisBag)
+                // A pick-up-in-store bag keeps the bag's existing default shipment to the store.
+                if (BagMgr.MyBag.IsBopisBag)
                 {
                     result.Shipment = BagMgr.DefaultShipment;
                 }

@@ -224,10 +224,15 @@ namespace Obdeno.Droid.Common
 			}
 		}
 
+		/// <summary>
+		/// Sets the three scale levels together, since PhotoView checks on every set that min,
+		/// medium and max rise in turn; an empty range keeps the old levels, and UpdateZoomable then
+		/// turns zoom off.
+		/// </summary>
 		private void UpdateMediumScale()
 		{
-			if (photoView != null)
-				photoView.MediumScale = (Element.MinZoom + Element.MaxZoom) / 2;
+			if (photoView != null && Element.MinZoom < Element.MaxZoom)
+				photoView.SetScaleLevels(Element.MinZoom, (Element.MinZoom + Element.MaxZoom) / 2, Element.MaxZoom);
 		}
 
 		private void UpdateScaleType()
@@ -240,7 +245,6 @@ namespace Obdeno.Droid.Common
 		{
 			if (photoView != null)
 			{
-				photoView.MaximumScale = Element.MaxZoom;
 				UpdateMediumScale();
 				// Current zoom is clamped into the new range, e.g. zoom 4 with a new maximum of 3
 				// becomes 3.
@@ -253,7 +257,6 @@ namespace Obdeno.Droid.Common
 		{
 			if (photoView != null)
 			{
-				photoView.MinimumScale = Element.MinZoom;
 				UpdateMediumScale();
 				photoView.Scale = Math.Max(photoView.Scale, photoView.MinimumScale);
 				UpdateZoomable();

@@ -199,14 +199,15 @@ namespace Obdeno.Droid.Common
         }
 
         /// <summary>
-        /// A failed fetch is retried up to 3 times. retryCount is never reset, so this budget is
-        /// shared by every fetch on this instance. Failures at counts 0, 1 and 2 retry; the fourth
-        /// failure is logged as "after 4 tries".
+        /// A failed fetch is retried up to 3 times. retryCount starts again after a fetch succeeds
+        /// or gives up, so each fetch has its own budget. Failures at counts 0, 1 and 2 retry; the
+        /// fourth failure is logged as "after 4 tries".
         /// </summary>
         public void OnFinished(bool success)
         {
             if (success)
             {
+                retryCount = 0;
                 Log.Log("Fetched Messages");
                 InboxMessagingCenter.OnNewMessageAvailable();
             }
@@ -218,6 +219,7 @@ namespace Obdeno.Droid.Common
             else
             {
                 Log.LogError($"Unable to load UA message after {retryCount} tries.", null);
+                retryCount = 0;
             }
         }
 

@@ -21,6 +21,10 @@ namespace Obdeno.Droid.Common
         {
             base.OnElementChanged(e);
 
+            // A detached renderer has no new element to read.
+            if (e.NewElement == null)
+                return;
+
             // IsScrollEnabled is read only when the element is attached; later changes to the
             // property are not seen.
             scrollEnabled = ((ObdenoListView)e.NewElement).IsScrollEnabled;

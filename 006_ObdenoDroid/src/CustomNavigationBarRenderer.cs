@@ -21,9 +21,15 @@ namespace Obdeno.Droid
 
         public CustomNavigationBarRenderer(Context context) : base(context) {
             this.context = context;
-            // The subscription is keyed to the current App instance, and the button must exist
-            // before the first message arrives or updateCoins dereferences null.
-            MessagingCenter.Subscribe<App>((App)Application.Current, "UpdateCoinsOnNavigationBar", updateCoins);
+            // The subscription is this renderer's and ends when it is disposed. The button must
+            // exist before the first message arrives or updateCoins dereferences null.
+            MessagingCenter.Subscribe<App>(this, "UpdateCoinsOnNavigationBar", updateCoins);
+        }
+
+        protected override void Dispose(bool disposing) {
+            if (disposing)
+                MessagingCenter.Unsubscribe<App>(this, "UpdateCoinsOnNavigationBar");
+            base.Dispose(disposing);
         }
 
         private void updateCoins(App sender) {
@@ -40,12 +46,13 @@ namespace Obdeno.Droid
         private void SetCustomView(string view) {
             coinsButton = FindViewById<Android.Widget.Button>(Resource.Id.coins_button);
             coinsButton.Text = CurrencyManager.getCurrencyAmount().ToString();
-            // Each call adds another Click handler, so if the element changes again a tap can open
-            // the popup more than once.
-            coinsButton.Click += (object e, EventArgs @as) => { goToBuyCoins(); };
+            // The handler is taken off first, so if the element changes again a tap still opens
+            // the popup once.
+            coinsButton.Click -= goToBuyCoins;
+            coinsButton.Click += goToBuyCoins;
         }
 
-        private void goToBuyCoins() {
+        private void goToBuyCoins(object sender, EventArgs e) {
             Application.Current.MainPage.Navigation.PushPopupAsync(new BuyCoinsPopUp());
         }
 

@@ -11,14 +11,17 @@ namespace Android.Gms.Ads
     public class AdSize
     {
         readonly string name;
-        AdSize(string name) { this.name = name; }
+        AdSize(string name, int height) { this.name = name; Height = height; }
 
-        public static readonly AdSize Banner = new AdSize("BANNER");
-        public static readonly AdSize LargeBanner = new AdSize("LARGE_BANNER");
-        public static readonly AdSize MediumRectangle = new AdSize("MEDIUM_RECTANGLE");
-        public static readonly AdSize FullBanner = new AdSize("FULL_BANNER");
-        public static readonly AdSize Leaderboard = new AdSize("LEADERBOARD");
-        public static readonly AdSize SmartBanner = new AdSize("SMART_BANNER");
+        // Height in dp; a smart banner's follows the screen, which the SDK marks as -2.
+        public int Height { get; }
+
+        public static readonly AdSize Banner = new AdSize("BANNER", 50);
+        public static readonly AdSize LargeBanner = new AdSize("LARGE_BANNER", 100);
+        public static readonly AdSize MediumRectangle = new AdSize("MEDIUM_RECTANGLE", 250);
+        public static readonly AdSize FullBanner = new AdSize("FULL_BANNER", 60);
+        public static readonly AdSize Leaderboard = new AdSize("LEADERBOARD", 90);
+        public static readonly AdSize SmartBanner = new AdSize("SMART_BANNER", -2);
 
         public override string ToString() { return name; }
     }

@@ -26,6 +26,11 @@ namespace Android.Views
         {
         }
 
+        // Android's views are Java objects that renderers dispose; nothing here holds native state.
+        protected virtual void Dispose(bool disposing)
+        {
+        }
+
         public T FindViewById<T>(int id) where T : View
         {
             return Descendants().OfType<T>().FirstOrDefault(v => v.Id == id);

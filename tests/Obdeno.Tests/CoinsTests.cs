@@ -33,6 +33,9 @@ namespace Obdeno.Tests
             phone.Tap("<light.png>");
             Assert.Contains("Nationality  Show", phone.Screen);
             phone.Stop();
+            // The country hint names each player's own nation.
+            Assert.Equal("Italy", DatabaseCreation.CreateGroup3().Levels[8].Nationality);
+            Assert.Equal("England", DatabaseCreation.CreateGroup5().Levels[8].Nationality);
         }
 
         [Fact]

@@ -24,6 +24,7 @@ namespace Obdeno.Tests
         [InlineData("LIONEL_MESSI", "0:0 1:0")]
         [InlineData("VAN_DER_SAR", "0:0 0:4+ 1:0")]
         [InlineData("JAMES_RODRIGUEZ", "0:0 1:0")]
+        [InlineData("ABCDEFG_AB_CD", "0:0 1:0 1:3+")]
         public void TheAnswerWordsAreLaidOutInRowsOfEightWithAGapAfterEachWord(string answer, string layout)
         {
             var words = new Answer(answer).createAnswerWords();

@@ -49,9 +49,10 @@ namespace Obdeno.Model
                     row = row + 1;
                     answerWords[i].setRow(row);
                     answerWords[i].setColumn(0);
-                    // No gap is counted after a word that opens a new row, so the next word on
-                    // that row starts directly after its letters.
+                    // The gap after a word that opens a new row is counted too, so the next word
+                    // on that row starts one column after its letters.
                     totalNumberOfCharacters = answerWords[i].getLenght();
+                    totalNumberOfCharacters++;
                     answerWords[i].setKeepRow(false);
                 }
                 else
@@ -68,8 +69,8 @@ namespace Obdeno.Model
         }
 
         /// <summary>
-        /// A word kept on a row adds only the previous word plus one gap, so a row of three or more
-        /// words is measured by its last two words only.
+        /// A word kept on a row ends its row so far: its column plus its length, which counts every
+        /// word before it on the row with its gap.
         /// </summary>
         public int getLongestAnswerWordLenght(AnswerWord[] answerWords)
         {
@@ -79,8 +80,7 @@ namespace Obdeno.Model
                 int tmpLen = answerWords[i].getLenght();
                 if (answerWords[i].getKeepRow())
                 {
-                    // Safe because index 0 never has keepRow set.
-                    tmpLen = tmpLen + answerWords[i - 1].getLenght() + 1;
+                    tmpLen = tmpLen + answerWords[i].getColumn();
                 }
 
                 if (tmpLen > longestAnswerWord)

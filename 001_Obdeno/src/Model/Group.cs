@@ -94,8 +94,8 @@ namespace Obdeno.Model
 
         public double GroupProgresBarValue
         {
-            // Gives NaN for a group with no levels, since both values are zero.
-            get => ((double) this.LevelsCompleted / (double) this.LevelsCount);
+            // A group with no levels shows an empty bar rather than NaN.
+            get => this.LevelsCount == 0 ? 0 : ((double) this.LevelsCompleted / (double) this.LevelsCount);
         }
     }
 }

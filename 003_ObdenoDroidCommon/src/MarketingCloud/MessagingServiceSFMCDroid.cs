@@ -179,7 +179,16 @@ namespace Obdeno.Droid.Common.MarketingCloud
         // Replays the state requested before the module existed.
         EnableNotifications(_notificationsEnabled);
 
-        await RegisterForNotifications();
+        try
+        {
+          // A token that cannot be had now (offline, no push services) is logged, so the SDK
+          // callback does not throw.
+          await RegisterForNotifications();
+        }
+        catch (Exception ex)
+        {
+          Log.LogError("MaketingCloud: Error Registering For Notifications ", ex);
+        }
 
       }
 

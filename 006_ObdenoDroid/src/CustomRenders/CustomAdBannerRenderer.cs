@@ -58,9 +58,9 @@ namespace Obdeno.Droid.CustomRenders
                 adView.AdUnitId = App.BannerAndroidId;
                 var adRequestBuilder = new AdRequest.Builder();
                 adView.LoadAd(adRequestBuilder.Build());
-                // The height always follows smart-banner rules whatever size was picked, so a
-                // large or leaderboard ad may be clipped.
-                e.NewElement.HeightRequest = (double)(GetSmartBannerDpHeight());
+                // A smart banner's height follows the screen; every other size keeps its own
+                // height in dp, so a large or leaderboard ad is not clipped.
+                e.NewElement.HeightRequest = (Element as AdBanner).Size == AdBanner.Sizes.SmartBannerPortrait ? (double)(GetSmartBannerDpHeight()) : adView.AdSize.Height;
                 SetNativeControl(adView);
             }
         }

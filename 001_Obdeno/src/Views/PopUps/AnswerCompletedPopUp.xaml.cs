@@ -31,9 +31,8 @@ namespace Obdeno.Views.PopUps
             WatchVideoMessage.Text = Localization.AppResources.WatchVideoToGet + $" {CurrencyManager.WatchVideoAmount} " + Localization.AppResources.Coins + " " + Localization.AppResources.Extra;
             WatchVideoPrizeMessage.IsVisible = false;
 
-            // The subscription is never removed in this class, so the handler stays registered
-            // with the popup's labels after it closes.
-            MessagingCenter.Subscribe<App>(Application.Current as App, "UpdateLabelAfterRewardedVideo", (sender) =>
+            // Kept until the popup closes, so a closed popup no longer handles the video message.
+            MessagingCenter.Subscribe<App>(this, "UpdateLabelAfterRewardedVideo", (sender) =>
             {
                 WatchVideoPrizeMessage.Text = Localization.AppResources.YouReceived + $" {CurrencyManager.WatchVideoAmount} " + Localization.AppResources.Coins + " " + Localization.AppResources.ExtraCoins;
                 WatchVideoPrizeMessage.IsVisible = true;
@@ -62,6 +61,11 @@ namespace Obdeno.Views.PopUps
             {
                 Application.Current.MainPage.Navigation.PopAsync();
             }
+        }
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+            MessagingCenter.Unsubscribe<App>(this, "UpdateLabelAfterRewardedVideo");
         }
         private void Watch_Video_Clicked(object sender, EventArgs e)
         {

@@ -59,7 +59,8 @@ namespace Obdeno.Views.PopUps
 
             WatchVideoPrizeMessage.IsVisible = false;
 
-            MessagingCenter.Subscribe<App>(Application.Current, "UpdateLabelAfterRewardedVideo", (sender) => {
+            // Kept until the popup closes, so a closed popup no longer handles the video message.
+            MessagingCenter.Subscribe<App>(this, "UpdateLabelAfterRewardedVideo", (sender) => {
 
                 WatchVideoPrizeMessage.Text = AppResources.YouReceived + " " + CurrencyManager.WatchVideoAmount.ToString() +
                     " " + AppResources.Coins + " " + AppResources.ExtraCoins;
@@ -160,6 +161,7 @@ namespace Obdeno.Views.PopUps
         {
             base.OnDisappearing();
 
+            MessagingCenter.Unsubscribe<App>(this, "UpdateLabelAfterRewardedVideo");
             MessagingCenter.Send<App>((App)Application.Current, "UpdateCoinsOnNavigationBar");
         }
 

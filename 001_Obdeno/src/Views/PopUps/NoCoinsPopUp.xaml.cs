@@ -31,13 +31,14 @@ namespace Obdeno.Views.PopUps
         }
 
         /// <summary>
-        /// Tapping outside the popup pops it explicitly; the base result is returned unchanged.
+        /// Tapping outside the popup pops it explicitly, so it tells the popup stack not to close
+        /// it a second time.
         /// </summary>
         protected override bool OnBackgroundClicked()
         {
             // Dismiss
             PopupNavigation.Instance.PopAsync();
-            return base.OnBackgroundClicked();
+            return false;
         }
     }
 }
