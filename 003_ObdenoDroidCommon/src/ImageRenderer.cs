@@ -40,8 +40,7 @@ namespace Obdeno.Droid.Common
 
 					// Scale levels are only set when the range is non-empty; the medium level is
 					// the midpoint, e.g. 1 and 3 give 2.
-					if (Element.MinZoom < Element.MaxZoom)
-						photoView.SetScaleLevels(Element.MinZoom, (Element.MinZoom + Element.MaxZoom) / 2, Element.MaxZoom);
+					UpdateScaleLevels();
 				}
 				else
 					imageView = new Android.Widget.ImageView(Xamarin.Forms.Forms.Context);
@@ -229,7 +228,7 @@ namespace Obdeno.Droid.Common
 		/// medium and max rise in turn; an empty range keeps the old levels, and UpdateZoomable then
 		/// turns zoom off.
 		/// </summary>
-		private void UpdateMediumScale()
+		private void UpdateScaleLevels()
 		{
 			if (photoView != null && Element.MinZoom < Element.MaxZoom)
 				photoView.SetScaleLevels(Element.MinZoom, (Element.MinZoom + Element.MaxZoom) / 2, Element.MaxZoom);
@@ -245,7 +244,7 @@ namespace Obdeno.Droid.Common
 		{
 			if (photoView != null)
 			{
-				UpdateMediumScale();
+				UpdateScaleLevels();
 				// Current zoom is clamped into the new range, e.g. zoom 4 with a new maximum of 3
 				// becomes 3.
 				photoView.Scale = Math.Min(photoView.Scale, photoView.MaximumScale);
@@ -257,7 +256,7 @@ namespace Obdeno.Droid.Common
 		{
 			if (photoView != null)
 			{
-				UpdateMediumScale();
+				UpdateScaleLevels();
 				photoView.Scale = Math.Max(photoView.Scale, photoView.MinimumScale);
 				UpdateZoomable();
 			}
