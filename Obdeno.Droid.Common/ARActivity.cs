@@ -211,9 +211,9 @@ namespace Obdeno.Droid.Common
             ARSDK.StartFinder();
         }
 
-        public void SetCollectionFailed(CraftARError p0)
+        public void SetCollectionFailed(CraftARError error)
         {
-            Log.Log($"SetCollectionFailed: {p0.ErrorMessage}");
+            Log.Log($"SetCollectionFailed: {error.ErrorMessage}");
         }
 
         public override void Finish()

@@ -72,12 +72,12 @@ namespace Obdeno.Droid.Common
         /// <summary>
         /// Callback for Render. A null error means rendering succeeded.
         /// </summary>
-        public void OnResult(GarranoMobileSDKError p0)
+        public void OnResult(GarranoMobileSDKError error)
         {
-            if (p0 != null)
+            if (error != null)
             {
                 // Error occurred while rendering
-                Logging.Log("Error rendering Garrano OSM View: " + p0.Message);
+                Logging.Log("Error rendering Garrano OSM View: " + error.Message);
             }
         }
 

@@ -43,10 +43,10 @@ namespace Obdeno.Droid.Common
         /// The second and third arguments are passed straight on as the approval flag and
         /// authorization token.
         /// </summary>
-        public void OnAuthorized(GarranoPaymentView p0, bool p1, string p2, Java.Lang.Boolean p3)
+        public void OnAuthorized(GarranoPaymentView view, bool approved, string authToken, Java.Lang.Boolean p3)
         {
             Log.Log("Garrano Authorized With Payment View");
-            GarranoService.FinishAuthorization(p1, p2);
+            GarranoService.FinishAuthorization(approved, authToken);
         }
 
         public void OnErrorOccurred(GarranoPaymentView view, GarranoPaymentsSDKError error)

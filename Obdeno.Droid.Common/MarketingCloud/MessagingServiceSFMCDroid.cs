@@ -107,7 +107,7 @@ namespace Obdeno.Droid.Common.MarketingCloud
     public void Initialize(Context context)
     {
       // Build out SFMC SDK Configuration
-      var sdkConfig = MelleVexModuleConfig.Build(new KotlinFunction1<MelleVexModuleConfig.Builder>((p0) => ConfigureSDK(p0, context)));
+      var sdkConfig = MelleVexModuleConfig.Build(new KotlinFunction1<MelleVexModuleConfig.Builder>((builder) => ConfigureSDK(builder, context)));
       // Setup finishes asynchronously: InitializeSDK runs on completion, which requests the SDK,
       // which then calls Ready.
       MelleVex.Configure(context, sdkConfig, new KotlinFunction1<MelleVexInitializationStatus>(InitializeSDK));
@@ -211,9 +211,9 @@ namespace Obdeno.Droid.Common.MarketingCloud
     }
 
 
-    public void OnRefreshComplete(bool p0)
+    public void OnRefreshComplete(bool success)
     {
-      Log.LogDebug($"Refresh Complete: {p0}");
+      Log.LogDebug($"Refresh Complete: {success}");
       // Signals listeners whether or not the refresh succeeded.
       InboxMessagingCenter.InboxUpdated();
     }
@@ -222,26 +222,26 @@ namespace Obdeno.Droid.Common.MarketingCloud
 
     #region INotificationLaunchIntentProvider
 
-    public Android.App.PendingIntent GetNotificationPendingIntent(Context p0, NotificationMessage p1)
+    public Android.App.PendingIntent GetNotificationPendingIntent(Context context, NotificationMessage message)
     {
-      Log.Log($"Message Pending: {p1}");
-      var intent = new Intent(p0, MainActivityBase.Current.MainActivityType);
+      Log.Log($"Message Pending: {message}");
+      var intent = new Intent(context, MainActivityBase.Current.MainActivityType);
       intent.SetFlags(ActivityFlags.NewTask | ActivityFlags.BroughtToFront);
-      intent.PutExtra("message_id", p1);
+      intent.PutExtra("message_id", message);
       // A random request code makes each notification get its own PendingIntent; with a shared
       // code, UpdateCurrent would overwrite the extras of an earlier notification still in the
       // tray.
       int requestCode = new Random().Next();
-      return Android.App.PendingIntent.GetActivity(p0, requestCode, intent, Android.App.PendingIntentFlags.Immutable | Android.App.PendingIntentFlags.UpdateCurrent);
+      return Android.App.PendingIntent.GetActivity(context, requestCode, intent, Android.App.PendingIntentFlags.Immutable | Android.App.PendingIntentFlags.UpdateCurrent);
     }
 
     #endregion
 
     #region INotificationChannelIdProvider
 
-    public string GetNotificationChannelId(Context p0, NotificationMessage p1)
+    public string GetNotificationChannelId(Context context, NotificationMessage message)
     {
-      return NotificationManager.CreateDefaultNotificationChannel(p0);
+      return NotificationManager.CreateDefaultNotificationChannel(context);
     }
 
 
