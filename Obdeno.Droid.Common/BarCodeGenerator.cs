@@ -18,7 +18,7 @@ namespace Obdeno.Droid.Common
 
             PDF417Writer p417Writer = new PDF417Writer();
 
-            var bcd = new BarcodeWriter
+            var barcodeWriter = new BarcodeWriter
             {
                 Encoder = p417Writer,
 
@@ -27,7 +27,7 @@ namespace Obdeno.Droid.Common
                 Format = BarcodeFormat.PDF_417
             };
 
-            Bitmap bitmap = bcd.Write(content);
+            Bitmap bitmap = barcodeWriter.Write(content);
 
             byte[] barcodeImageData = new byte[0];
 

@@ -58,8 +58,8 @@ namespace Obdeno.Droid.Common
                 }
                 else if (kvp.Value is double)
                 {
-                    var valFloat = (double)kvp.Value;
-                    bundle.PutDouble(kvp.Key, valFloat);
+                    var valDouble = (double)kvp.Value;
+                    bundle.PutDouble(kvp.Key, valDouble);
                 }
                 else if (kvp.Value is IEnumerable<Dictionary<string, object>>)
                 {

@@ -64,12 +64,12 @@ namespace Obdeno.Droid.Common
             Log.Debug("Obdeno", "Push received app not running.");
             // Action string is built from AppName, so each app must declare a splash activity
             // answering "<AppName>.splash".
-            Android.Content.Intent i = new Android.Content.Intent(AppName + ".splash");
-            i.PutExtra(OPEN_MESSAGE_INTENT_KEY, pushMessage.RichPushMessageId);
+            Android.Content.Intent intent = new Android.Content.Intent(AppName + ".splash");
+            intent.PutExtra(OPEN_MESSAGE_INTENT_KEY, pushMessage.RichPushMessageId);
             // ClearTask with NewTask starts a fresh task, which is required when starting from a
             // receiver context.
-            i.SetFlags(ActivityFlags.ClearTask | ActivityFlags.NewTask);
-            context.StartActivity(i);
+            intent.SetFlags(ActivityFlags.ClearTask | ActivityFlags.NewTask);
+            context.StartActivity(intent);
         }
 
         private bool IsAppRunning()

@@ -276,7 +276,7 @@ namespace Obdeno.Droid.Common.MarketingCloud
     {
 
       // This object serves as both the launch intent provider and the channel id provider.
-      var notOptions = NotificationCustomizationOptions.Create(Resource.Drawable.ic_urbanairship_notification, this, this);
+      var notificationOptions = NotificationCustomizationOptions.Create(Resource.Drawable.ic_urbanairship_notification, this, this);
       builder.PushModuleConfig = MarketingCloudConfig.InvokeBuilder()
                                                           .SetApplicationId(BrandApiKeys.SFMCAppId)
                                                           .SetAccessToken(BrandApiKeys.SFMCAccessToken)
@@ -285,7 +285,7 @@ namespace Obdeno.Droid.Common.MarketingCloud
                                                           .SetMid(BrandApiKeys.SFMCMID)
                                                           .SetInboxEnabled(true)
                                                           .SetAnalyticsEnabled(true)
-                                                          .SetNotificationCustomizationOptions(notOptions)
+                                                          .SetNotificationCustomizationOptions(notificationOptions)
                                                           .Build(context);
 
     }
@@ -309,9 +309,9 @@ namespace Obdeno.Droid.Common.MarketingCloud
     }
     private async Task<string> GetToken()
     {
-      var tokenTask = await FirebaseMessaging.Instance.GetToken().AsAsync<Java.Lang.String>();
+      var token = await FirebaseMessaging.Instance.GetToken().AsAsync<Java.Lang.String>();
 
-      return tokenTask.ToString();
+      return token.ToString();
     }
 
     #endregion
