@@ -45,8 +45,7 @@ namespace Obdeno.Droid.Common
                 _garranoView.HostActivity = MainActivityBase.Current;
                 // Garrano takes the amount in minor units. For example, 49.99 becomes 4999, because
                 // the cast truncates any fraction below one cent.
-                var amt = (long)(e.NewElement.Amount * 100);
-                _garranoView.PurchaseAmount = new Java.Lang.Long(amt);
+                _garranoView.PurchaseAmount = new Java.Lang.Long((long)(e.NewElement.Amount * 100));
                 
                 SetNativeControl(_garranoView);
             }

@@ -112,8 +112,7 @@ namespace Obdeno.Droid.Common
             switch (resultCode)
             {
                 case Result.Ok:
-                    var paymentData = PaymentData.GetFromIntent(data);
-                    HandlePaymentSuccess(paymentData);
+                    HandlePaymentSuccess(PaymentData.GetFromIntent(data));
                     break;
 
                 case Result.Canceled:
@@ -456,8 +455,7 @@ namespace Obdeno.Droid.Common
                 // Token carries the UTF-8 bytes of the JSON in Base64. For example, the JSON {}
                 // becomes "e30=".
                 var b64 = System.Convert.ToBase64String(bytes);
-                PaymentRequestResult result;
-                result = default(PaymentRequestResult);
+                PaymentRequestResult result = default(PaymentRequestResult);
                 result.Payment = new PaymentResult()
                 {
                     Payment = new Payment()

@@ -18,8 +18,6 @@ namespace Obdeno.Droid.Common
         protected override void OnElementChanged(ElementChangedEventArgs<Frame> e)
         {
             base.OnElementChanged(e);
-
-            var view = ViewGroup;
         }
     }
 }

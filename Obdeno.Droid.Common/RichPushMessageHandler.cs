@@ -19,8 +19,7 @@ namespace Obdeno.Droid.Common
 
             // SentDateMS counts milliseconds from the Unix epoch in UTC. For example, 86400000
             // gives 2 January 1970 00:00 UTC, which is then converted to device local time.
-            var utcDate = epoch;
-            utcDate =  utcDate.AddMilliseconds(uaMessage.SentDateMS);
+            var utcDate = epoch.AddMilliseconds(uaMessage.SentDateMS);
             message.SentDate = utcDate.ToLocalTime();
 
             return message;
