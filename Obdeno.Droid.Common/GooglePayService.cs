@@ -47,7 +47,7 @@ namespace Obdeno.Droid.Common
                 // The request is built as a DTO, serialized to the Google Pay JSON schema, then
                 // parsed by the Wallet library. The JsonProperty names must therefore match that
                 // schema exactly.
-                var googPayRequest = IsReadyToPayRequest.FromJson(JsonConvert.SerializeObject(PayRequest));
+                var googPayRequest = IsReadyToPayRequest.FromJson(JsonConvert.SerializeObject(IsReadyToPayRequestData));
                 // The payments client is bound to the activity current at initialization, and
                 // RequestPayment reuses it later.
                 _paymentsClient = CreatePaymentsClient(MainActivityBase.Current);
@@ -519,7 +519,7 @@ namespace Obdeno.Droid.Common
             _taskCompletionSource?.TrySetResult(default(PaymentRequestResult));
         }
 
-        private IsReadyToPayRequestDto PayRequest
+        private IsReadyToPayRequestDto IsReadyToPayRequestData
         {
             get {
                 return new IsReadyToPayRequestDto()
