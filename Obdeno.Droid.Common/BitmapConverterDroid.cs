@@ -18,8 +18,7 @@ namespace Obdeno.Droid.Common
             URL url = new URL(urlStr);
             using (var stream = await GetStreamAsync(url))
             {
-                var bitmap = BitmapFactory.DecodeStreamAsync(stream);
-                return VisualDesign.DescalePixelHeight((await bitmap).Height);
+                return VisualDesign.DescalePixelHeight((await BitmapFactory.DecodeStreamAsync(stream)).Height);
             }
         }
 
