@@ -17,7 +17,7 @@ namespace Obdeno.Droid.Common
 		}
 
 		[Java.Interop.Export(Throws = new Type[] { typeof(CraftARSDKException) })]
-		public ARVideoContent(JSONObject jSONObject) : base(jSONObject)
+		public ARVideoContent(JSONObject contentJSON) : base(contentJSON)
 		{
 		}
 
