@@ -161,7 +161,7 @@ namespace Obdeno.Droid.Common
             public string Type { get; set; }
             
             [JsonProperty("parameters")]
-            public GatewayTokenizationSpecificationParametersDto Paramaeters { set; get; }
+            public GatewayTokenizationSpecificationParametersDto Parameters { set; get; }
 
         }
 
@@ -184,7 +184,7 @@ namespace Obdeno.Droid.Common
 
             
             [JsonProperty("parameters")]
-            public CardPaymentMetthodParametersDto Parameters { get; set; }
+            public CardPaymentMethodParametersDto Parameters { get; set; }
             [JsonProperty("tokenizationSpecification")]
             public GatewayTokenizationSpecificationDto TokenizationSpecification { get; set; }
 
@@ -192,7 +192,7 @@ namespace Obdeno.Droid.Common
 
         
 
-        private struct CardPaymentMetthodParametersDto
+        private struct CardPaymentMethodParametersDto
         {
             [JsonProperty("allowedAuthMethods")]
             public IEnumerable<string> AllowedAuthMethods { get; set; }
@@ -201,10 +201,10 @@ namespace Obdeno.Droid.Common
             [JsonProperty("billingAddressRequired")]
             public bool BillingAddressRequired { get; set; }
             [JsonProperty("billingAddressParameters")]
-            public BillingAddressParameteersDto BillingAddressParameters { get; set; }
+            public BillingAddressParametersDto BillingAddressParameters { get; set; }
         }
 
-        private struct BillingAddressParameteersDto
+        private struct BillingAddressParametersDto
         {
             [JsonProperty("format")]
             public string Format { get; set; }
@@ -546,12 +546,12 @@ namespace Obdeno.Droid.Common
                             new CardPaymentMethodDto()
                             {
                                 Type = "CARD",
-                                Parameters = new CardPaymentMetthodParametersDto()
+                                Parameters = new CardPaymentMethodParametersDto()
                                 {
                                     AllowedAuthMethods =  AllowedCardAuthMethods,
                                     AllowedCardNetworks = AllowedCardNetworks,
                                     BillingAddressRequired = true,
-                                    BillingAddressParameters = new BillingAddressParameteersDto()
+                                    BillingAddressParameters = new BillingAddressParametersDto()
                                     {
                                         Format = "FULL",
                                         PhoneNumberRequired = true
@@ -560,7 +560,7 @@ namespace Obdeno.Droid.Common
                                 TokenizationSpecification = new GatewayTokenizationSpecificationDto()
                                 {
                                     Type = "PAYMENT_GATEWAY",
-                                    Paramaeters = new GatewayTokenizationSpecificationParametersDto()
+                                    Parameters = new GatewayTokenizationSpecificationParametersDto()
                                     {
                                         Gateway = "cybersource",
                                         GatewayMerchantId = "YOUR_GATEWAY_MERCHANT_ID"

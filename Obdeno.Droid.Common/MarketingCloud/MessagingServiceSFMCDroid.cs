@@ -385,32 +385,32 @@ namespace Obdeno.Droid.Common.MarketingCloud
         _sfsdk.Identity.SetProfileId(string.Empty);
       }
     }
-    private async void HandleNotification(NotificationMessage pushMesssage)
+    private async void HandleNotification(NotificationMessage pushMessage)
     {
       Log.Log($"HandleNotification");
 
-      var message = GetPushMessage(pushMesssage);
+      var message = GetPushMessage(pushMessage);
       // async void: the caller does not wait for navigation to finish.
       await NavService.PresentNotificationLandingPage(message);
 
     }
 
-    private MarketingCloudMessage GetPushMessage(NotificationMessage pushMesssage)
+    private MarketingCloudMessage GetPushMessage(NotificationMessage pushMessage)
     {
 
       MarketingCloudMessage alert = new MarketingCloudMessage
       {
-        ImageUrl = pushMesssage.MediaUrl(),
-        MessageText = pushMesssage.MediaAltText(),
+        ImageUrl = pushMessage.MediaUrl(),
+        MessageText = pushMessage.MediaAltText(),
       };
 
       // Title falls back in order: subtitle, then title, then the localized "LandingPageTitle"
       // text, so the landing page always has a title.
-      alert.Title = pushMesssage.Subtitle();
+      alert.Title = pushMessage.Subtitle();
 
       if (string.IsNullOrEmpty(alert.Title))
       {
-        alert.Title = pushMesssage.Title();
+        alert.Title = pushMessage.Title();
       }
 
       if (string.IsNullOrEmpty(alert.Title))
@@ -419,7 +419,7 @@ namespace Obdeno.Droid.Common.MarketingCloud
       }
 
 
-      var keys = pushMesssage.CustomKeys();
+      var keys = pushMessage.CustomKeys();
 
       if (keys != null)
       {
