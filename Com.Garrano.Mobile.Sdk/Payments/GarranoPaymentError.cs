@@ -142,8 +142,7 @@ namespace Com.Garrano.Mobile.Sdk.Payments
 				const string __id = "isFatal.()Z";
 			
 				// A primitive boolean comes back by value, so there is no reference to release.
-				var __rm = _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, null);
 			}
 		}
 
@@ -203,8 +202,7 @@ namespace Com.Garrano.Mobile.Sdk.Payments
 			// Third constructor value, the same value as IsFatal.
 			const string __id = "component3.()Z";
 		
-			var __rm = _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, null);
-			return __rm;
+			return _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, null);
 		}
 
 

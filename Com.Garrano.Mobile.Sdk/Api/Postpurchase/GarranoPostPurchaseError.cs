@@ -113,8 +113,7 @@ namespace Com.Garrano.Mobile.Sdk.Api.Postpurchase {
 		public unsafe bool Component4 ()
 		{
 				const string __id = "component4.()Z";
-				var __rm = _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeNonvirtualBooleanMethod (__id, this, null);
 		}
 
 		[global::Android.Runtime.Register ("component5", "()Ljava/lang/String;", "")]

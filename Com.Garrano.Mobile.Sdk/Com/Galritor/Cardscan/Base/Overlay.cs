@@ -104,8 +104,7 @@ namespace Com.Galritor.Cardscan.Base {
 			[Register ("getBackgroundColorId", "()I", "GetGetBackgroundColorIdHandler")]
 			get {
 				const string __id = "getBackgroundColorId.()I";
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 		}
 
@@ -130,8 +129,7 @@ namespace Com.Galritor.Cardscan.Base {
 			[Register ("getCornerColorId", "()I", "GetGetCornerColorIdHandler")]
 			get {
 				const string __id = "getCornerColorId.()I";
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 		}
 
@@ -161,8 +159,7 @@ namespace Com.Galritor.Cardscan.Base {
 			const string __id = "dpToPx.(I)I";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (dp);
-			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 		}
 
 		static Delegate? cb_onDraw_Landroid_graphics_Canvas_;
