@@ -33,25 +33,25 @@ namespace Com.Garrano.Mobile.Sdk.Api.Signin
 
 		///<java-name>AlreadyInProgress</java-name>
 		[global::Android.Runtime.Register ("AlreadyInProgress")]
-		public const string AlreadyInProgress = (string) "GarranoSignInErrorAlreadyInProgress";
+		public const string AlreadyInProgress = "GarranoSignInErrorAlreadyInProgress";
 		///<java-name>InvalidClientID</java-name>
 		[global::Android.Runtime.Register ("InvalidClientID")]
-		public const string InvalidClientID = (string) "GarranoSignInErrorInvalidClientID";
+		public const string InvalidClientID = "GarranoSignInErrorInvalidClientID";
 		///<java-name>InvalidCustomTabsReturnUrl</java-name>
 		[global::Android.Runtime.Register ("InvalidCustomTabsReturnUrl")]
-		public const string InvalidCustomTabsReturnUrl = (string) "GarranoSignInErrorInvalidCustomTabsReturnUrl";
+		public const string InvalidCustomTabsReturnUrl = "GarranoSignInErrorInvalidCustomTabsReturnUrl";
 		///<java-name>InvalidMarket</java-name>
 		[global::Android.Runtime.Register ("InvalidMarket")]
-		public const string InvalidMarket = (string) "GarranoSignInErrorInvalidMarket";
+		public const string InvalidMarket = "GarranoSignInErrorInvalidMarket";
 		///<java-name>InvalidScope</java-name>
 		[global::Android.Runtime.Register ("InvalidScope")]
-		public const string InvalidScope = (string) "GarranoSignInErrorInvalidScope";
+		public const string InvalidScope = "GarranoSignInErrorInvalidScope";
 		///<java-name>RenderButtonFailed</java-name>
 		[global::Android.Runtime.Register ("RenderButtonFailed")]
-		public const string RenderButtonFailed = (string) "GarranoSignInErrorRenderButtonFailed";
+		public const string RenderButtonFailed = "GarranoSignInErrorRenderButtonFailed";
 		///<java-name>SignInFailed</java-name>
 		[global::Android.Runtime.Register ("SignInFailed")]
-		public const string SignInFailed = (string) "GarranoSignInErrorSignInFailed";
+		public const string SignInFailed = "GarranoSignInErrorSignInFailed";
 
 		/// <summary>
 		/// The Java class name here must match the Register attribute; the class is looked up on
@@ -261,10 +261,10 @@ namespace Com.Garrano.Mobile.Sdk.Api.Signin
 		{
 			///<java-name>Error</java-name>
 			[global::Android.Runtime.Register ("Error")]
-			public const string Error = (string) "error";
+			public const string Error = "error";
 			///<java-name>ErrorDescription</java-name>
 			[global::Android.Runtime.Register ("ErrorDescription")]
-			public const string ErrorDescription = (string) "errorDescription";
+			public const string ErrorDescription = "errorDescription";
 
 			/// <summary>
 			/// Error and ErrorDescription are compile-time constants copied into callers; a changed

@@ -12,16 +12,16 @@ namespace Com.Garrano.Mobile.Sdk.Api.Signin
 	{
 		///<java-name>SIGN_IN_TOKEN</java-name>
 		[global::Android.Runtime.Register ("SIGN_IN_TOKEN")]
-		public const string SignInToken = (string) "GarranoSignInToken";
+		public const string SignInToken = "GarranoSignInToken";
 		///<java-name>USER_AUTH</java-name>
 		[global::Android.Runtime.Register ("USER_AUTH")]
-		public const string UserAuth = (string) "GarranoSignInUserAuth";
+		public const string UserAuth = "GarranoSignInUserAuth";
 		///<java-name>USER_CANCELLED</java-name>
 		[global::Android.Runtime.Register ("USER_CANCELLED")]
-		public const string UserCancelled = (string) "GarranoSignInUserCancelled";
+		public const string UserCancelled = "GarranoSignInUserCancelled";
 		///<java-name>USER_TAPPED_BUTTON</java-name>
 		[global::Android.Runtime.Register ("USER_TAPPED_BUTTON")]
-		public const string UserTappedButton = (string) "GarranoSignInUserTappedButton";
+		public const string UserTappedButton = "GarranoSignInUserTappedButton";
 
 		/// <summary>
 		/// The four event names above are compile-time constants copied into callers. SignInToken
@@ -75,7 +75,7 @@ namespace Com.Garrano.Mobile.Sdk.Api.Signin
 		{
 			///<java-name>GarranoSignInToken</java-name>
 			[global::Android.Runtime.Register ("GarranoSignInToken")]
-			public const string GarranoSignInToken = (string) "GarranoSignInToken";
+			public const string GarranoSignInToken = "GarranoSignInToken";
 
 			/// <summary>
 			/// GarranoSignInToken is a compile-time constant copied into callers; a changed value
