@@ -26,7 +26,7 @@ namespace Com.Garrano.Mobile.Sdk.Hybrid
 		public IGarranoHybridSDKEventListenerImplementor (object sender)
 			: base (JNIEnv.StartCreateInstance ("mono/com/garrano/mobile/sdk/hybrid/GarranoHybridSDKEventListenerImplementor", "()V", Array.Empty<JValue> ()), JniHandleOwnership.TransferLocalRef)
 		{
-			JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V", Array.Empty<JValue> ());
+			JNIEnv.FinishCreateInstance (Handle, "()V", Array.Empty<JValue> ());
 			this.sender = sender;
 		}
 

@@ -94,7 +94,7 @@ namespace Com.Garrano.Mobile.Sdk.Hybrid {
 		/// </summary>
 		public IGarranoHybridSDKEventListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -140,7 +140,7 @@ namespace Com.Garrano.Mobile.Sdk.Hybrid {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (webView == null ? IntPtr.Zero : ((global::Java.Lang.Object) webView).Handle);
 			__args [1] = new JValue (completion == null ? IntPtr.Zero : ((global::Java.Lang.Object) completion).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_GarranoHybridSDKDidHideFullscreen_Landroid_webkit_WebView_Lkotlin_jvm_functions_Function0_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_GarranoHybridSDKDidHideFullscreen_Landroid_webkit_WebView_Lkotlin_jvm_functions_Function0_, __args);
 		}
 
 		/// <summary>
@@ -178,7 +178,7 @@ namespace Com.Garrano.Mobile.Sdk.Hybrid {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (webView == null ? IntPtr.Zero : ((global::Java.Lang.Object) webView).Handle);
 			__args [1] = new JValue (completion == null ? IntPtr.Zero : ((global::Java.Lang.Object) completion).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_GarranoHybridSDKDidShowFullscreen_Landroid_webkit_WebView_Lkotlin_jvm_functions_Function0_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_GarranoHybridSDKDidShowFullscreen_Landroid_webkit_WebView_Lkotlin_jvm_functions_Function0_, __args);
 		}
 
 		/// <summary>
@@ -214,7 +214,7 @@ namespace Com.Garrano.Mobile.Sdk.Hybrid {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (webView == null ? IntPtr.Zero : ((global::Java.Lang.Object) webView).Handle);
 			__args [1] = new JValue (error == null ? IntPtr.Zero : ((global::Java.Lang.Object) error).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_GarranoHybridSDKFailed_Landroid_webkit_WebView_Lcom_garrano_mobile_sdk_hybrid_GarranoMobileSDKError_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_GarranoHybridSDKFailed_Landroid_webkit_WebView_Lcom_garrano_mobile_sdk_hybrid_GarranoMobileSDKError_, __args);
 		}
 
 		/// <summary>
@@ -249,7 +249,7 @@ namespace Com.Garrano.Mobile.Sdk.Hybrid {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (webView == null ? IntPtr.Zero : ((global::Java.Lang.Object) webView).Handle);
 			__args [1] = new JValue (completion == null ? IntPtr.Zero : ((global::Java.Lang.Object) completion).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_GarranoHybridSDKWillHideFullscreen_Landroid_webkit_WebView_Lkotlin_jvm_functions_Function0_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_GarranoHybridSDKWillHideFullscreen_Landroid_webkit_WebView_Lkotlin_jvm_functions_Function0_, __args);
 		}
 
 		/// <summary>
@@ -284,7 +284,7 @@ namespace Com.Garrano.Mobile.Sdk.Hybrid {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (webView == null ? IntPtr.Zero : ((global::Java.Lang.Object) webView).Handle);
 			__args [1] = new JValue (completion == null ? IntPtr.Zero : ((global::Java.Lang.Object) completion).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_GarranoHybridSDKWillShowFullscreen_Landroid_webkit_WebView_Lkotlin_jvm_functions_Function0_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_GarranoHybridSDKWillShowFullscreen_Landroid_webkit_WebView_Lkotlin_jvm_functions_Function0_, __args);
 		}
 	}
 }

@@ -66,7 +66,7 @@ namespace Com.Garrano.Mobile.Sdk.Payments
 		{
 			// A non-zero handle means this peer is already bound to a Java object. Building a
 			// second Java instance here would leave one of them orphaned.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			// The three strings and the list become JNI local references before the try. Each one

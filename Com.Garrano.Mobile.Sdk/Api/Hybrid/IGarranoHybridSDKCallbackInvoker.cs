@@ -129,7 +129,7 @@ namespace Com.Garrano.Mobile.Sdk.Api.Hybrid
 			__args [1] = new JValue (completion == null ? IntPtr.Zero : ((global::Java.Lang.Object) completion).Handle);
 			// Always dispatches through the Java object. A managed implementation of the interface
 			// is reached only if the Java side calls back into it.
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_didHideFullscreenContent_Landroid_webkit_WebView_Lcom_garrano_mobile_sdk_api_OnCompletion_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_didHideFullscreenContent_Landroid_webkit_WebView_Lcom_garrano_mobile_sdk_api_OnCompletion_, __args);
 		}
 
 #pragma warning disable CS0169
@@ -161,7 +161,7 @@ namespace Com.Garrano.Mobile.Sdk.Api.Hybrid
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (webView == null ? IntPtr.Zero : ((global::Java.Lang.Object) webView).Handle);
 			__args [1] = new JValue (completion == null ? IntPtr.Zero : ((global::Java.Lang.Object) completion).Handle);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_didShowFullscreenContent_Landroid_webkit_WebView_Lcom_garrano_mobile_sdk_api_OnCompletion_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_didShowFullscreenContent_Landroid_webkit_WebView_Lcom_garrano_mobile_sdk_api_OnCompletion_, __args);
 		}
 
 #pragma warning disable CS0169
@@ -197,7 +197,7 @@ namespace Com.Garrano.Mobile.Sdk.Api.Hybrid
 			__args [1] = new JValue (error == null ? IntPtr.Zero : ((global::Java.Lang.Object) error).Handle);
 			// The error is marshalled the same way as completion in the other callbacks, and null
 			// becomes a Java null.
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onErrorOccurred_Landroid_webkit_WebView_Lcom_garrano_mobile_sdk_GarranoMobileSDKError_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_onErrorOccurred_Landroid_webkit_WebView_Lcom_garrano_mobile_sdk_GarranoMobileSDKError_, __args);
 		}
 
 #pragma warning disable CS0169
@@ -229,7 +229,7 @@ namespace Com.Garrano.Mobile.Sdk.Api.Hybrid
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (webView == null ? IntPtr.Zero : ((global::Java.Lang.Object) webView).Handle);
 			__args [1] = new JValue (completion == null ? IntPtr.Zero : ((global::Java.Lang.Object) completion).Handle);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_willHideFullscreenContent_Landroid_webkit_WebView_Lcom_garrano_mobile_sdk_api_OnCompletion_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_willHideFullscreenContent_Landroid_webkit_WebView_Lcom_garrano_mobile_sdk_api_OnCompletion_, __args);
 		}
 
 #pragma warning disable CS0169
@@ -261,7 +261,7 @@ namespace Com.Garrano.Mobile.Sdk.Api.Hybrid
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (webView == null ? IntPtr.Zero : ((global::Java.Lang.Object) webView).Handle);
 			__args [1] = new JValue (completion == null ? IntPtr.Zero : ((global::Java.Lang.Object) completion).Handle);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_willShowFullscreenContent_Landroid_webkit_WebView_Lcom_garrano_mobile_sdk_api_OnCompletion_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_willShowFullscreenContent_Landroid_webkit_WebView_Lcom_garrano_mobile_sdk_api_OnCompletion_, __args);
 		}
 
 		/// <summary>

@@ -56,14 +56,14 @@ namespace Com.Garrano.Mobile.Sdk.Api.Options {
 		{
 			// A handle is already set when the runtime builds this wrapper around an existing Java
 			// object. Returning here avoids creating a second Java instance.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
-			global::Java.Interop.JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", ((global::System.Object) this).GetType (), null);
+			global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			// The handle must be attached before FinishCreateInstance so the new Java object is
 			// bound to this managed instance. TransferLocalRef makes the wrapper take over the
 			// local reference that StartCreateInstance returned.
-			SetHandle (o.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
@@ -73,7 +73,7 @@ namespace Com.Garrano.Mobile.Sdk.Api.Options {
 		{
 			// An existing handle means the Java object already exists, so no second instance is
 			// created.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			// The argument block lives on the stack and is valid only during this call. It must
@@ -81,8 +81,8 @@ namespace Com.Garrano.Mobile.Sdk.Api.Options {
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
 			__args [0] = new global::Java.Interop.JniArgumentValue (merchantHandlesEPM);
 			__args [1] = new global::Java.Interop.JniArgumentValue (merchantHandlesValidationErrors);
-			global::Java.Interop.JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("(ZZ)V", ((global::System.Object) this).GetType (), __args);
-			SetHandle (o.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("(ZZ)V", GetType (), __args);
+			SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("(ZZ)V", this, __args);
 		}
 
@@ -213,11 +213,11 @@ namespace Com.Garrano.Mobile.Sdk.Api.Options {
 		{
 			// An existing handle means the Java object already exists, so no second instance is
 			// created.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
-			global::Java.Interop.JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", ((global::System.Object) this).GetType (), null);
-			SetHandle (o.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
@@ -324,11 +324,11 @@ namespace Com.Garrano.Mobile.Sdk.Api.Options {
 		{
 			// An existing handle means the Java object already exists, so no second instance is
 			// created.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
-			global::Java.Interop.JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", ((global::System.Object) this).GetType (), null);
-			SetHandle (o.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
@@ -338,7 +338,7 @@ namespace Com.Garrano.Mobile.Sdk.Api.Options {
 		{
 			// An existing handle means the Java object already exists. In that case the arguments
 			// are not passed to Java at all.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			try {
@@ -350,8 +350,8 @@ namespace Com.Garrano.Mobile.Sdk.Api.Options {
 				// StartCreateInstance and FinishCreateInstance must get the same signature string.
 				// It selects the two-argument Java constructor, so the order must stay payment
 				// options first, then checkout options.
-				global::Java.Interop.JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("(Lcom/garrano/mobile/sdk/api/options/GarranoPaymentOptions;Lcom/garrano/mobile/sdk/api/options/GarranoCheckoutOptions;)V", ((global::System.Object) this).GetType (), __args);
-				SetHandle (o.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/garrano/mobile/sdk/api/options/GarranoPaymentOptions;Lcom/garrano/mobile/sdk/api/options/GarranoCheckoutOptions;)V", GetType (), __args);
+				SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lcom/garrano/mobile/sdk/api/options/GarranoPaymentOptions;Lcom/garrano/mobile/sdk/api/options/GarranoCheckoutOptions;)V", this, __args);
 			} finally {
 				// Keeps both option wrappers reachable until the Java constructor has returned.

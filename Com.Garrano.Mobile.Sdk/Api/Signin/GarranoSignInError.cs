@@ -104,7 +104,7 @@ namespace Com.Garrano.Mobile.Sdk.Api.Signin
 				// Allocation and construction are split so the handle is bound to this managed
 				// object before the Java constructor body runs; a callback from that constructor
 				// then reaches this instance.
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				// TransferLocalRef hands the local reference to this peer, which keeps its own
 				// reference and releases the local one.
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
@@ -244,7 +244,7 @@ namespace Com.Garrano.Mobile.Sdk.Api.Signin
 					const string __id = "(Lkotlin/jvm/internal/DefaultConstructorMarker;)V";
 					// Same split as the outer constructor: the handle is bound before the Java
 					// constructor body runs.
-					var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+					var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 				} finally {

@@ -51,7 +51,7 @@ namespace Com.Galritor.Cardscan.Base {
 
 			// If a handle is already set, a Java object already exists for this peer. Returning
 			// here stops a second Java instance from being created.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			try {
@@ -62,7 +62,7 @@ namespace Com.Galritor.Cardscan.Base {
 				// actual runtime type, so subclasses get their own class. SetHandle has to run
 				// before FinishCreateInstance, because that call runs the Java constructor on this
 				// handle.
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
