@@ -80,8 +80,7 @@ namespace Com.Garrano.Mobile.Sdk.Api.Button {
 				const string __id = "GARRANO.Lcom/garrano/mobile/sdk/api/button/GarranoButtonLabel;";
 				// Every read performs a JNI static field lookup. Keep the result in a local when
 				// it is needed repeatedly.
-				var o = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Garrano.Mobile.Sdk.Api.Button.GarranoButtonLabel> (o.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Garrano.Mobile.Sdk.Api.Button.GarranoButtonLabel> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -90,8 +89,7 @@ namespace Com.Garrano.Mobile.Sdk.Api.Button {
 		public static new global::Com.Garrano.Mobile.Sdk.Api.Button.GarranoButtonLabel GarranoProduct {
 			get {
 				const string __id = "GARRANO_PRODUCT.Lcom/garrano/mobile/sdk/api/button/GarranoButtonLabel;";
-				var o = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Garrano.Mobile.Sdk.Api.Button.GarranoButtonLabel> (o.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Garrano.Mobile.Sdk.Api.Button.GarranoButtonLabel> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 	}

@@ -85,8 +85,7 @@ namespace Com.Garrano.Mobile.Sdk.Api.Button {
 				const string __id = "PILL.Lcom/garrano/mobile/sdk/api/button/GarranoButtonShape;";
 				// Each read goes back to Java through a static field lookup, so cache the value in
 				// a local inside loops.
-				var o = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Garrano.Mobile.Sdk.Api.Button.GarranoButtonShape> (o.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Garrano.Mobile.Sdk.Api.Button.GarranoButtonShape> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -95,8 +94,7 @@ namespace Com.Garrano.Mobile.Sdk.Api.Button {
 		public static new global::Com.Garrano.Mobile.Sdk.Api.Button.GarranoButtonShape Rectangle {
 			get {
 				const string __id = "RECTANGLE.Lcom/garrano/mobile/sdk/api/button/GarranoButtonShape;";
-				var o = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Garrano.Mobile.Sdk.Api.Button.GarranoButtonShape> (o.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Garrano.Mobile.Sdk.Api.Button.GarranoButtonShape> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -105,8 +103,7 @@ namespace Com.Garrano.Mobile.Sdk.Api.Button {
 		public static new global::Com.Garrano.Mobile.Sdk.Api.Button.GarranoButtonShape RoundedRect {
 			get {
 				const string __id = "ROUNDED_RECT.Lcom/garrano/mobile/sdk/api/button/GarranoButtonShape;";
-				var o = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Garrano.Mobile.Sdk.Api.Button.GarranoButtonShape> (o.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Garrano.Mobile.Sdk.Api.Button.GarranoButtonShape> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 	}

@@ -87,8 +87,7 @@ namespace Com.Garrano.Mobile.Sdk.Api.Button {
 				const string __id = "AUTO.Lcom/garrano/mobile/sdk/api/button/GarranoButtonTheme;";
 				// Every read repeats the JNI static field lookup, so keep the result in a local
 				// when it is used more than once.
-				var o = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Garrano.Mobile.Sdk.Api.Button.GarranoButtonTheme> (o.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Garrano.Mobile.Sdk.Api.Button.GarranoButtonTheme> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -97,8 +96,7 @@ namespace Com.Garrano.Mobile.Sdk.Api.Button {
 		public static new global::Com.Garrano.Mobile.Sdk.Api.Button.GarranoButtonTheme Dark {
 			get {
 				const string __id = "DARK.Lcom/garrano/mobile/sdk/api/button/GarranoButtonTheme;";
-				var o = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Garrano.Mobile.Sdk.Api.Button.GarranoButtonTheme> (o.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Garrano.Mobile.Sdk.Api.Button.GarranoButtonTheme> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -107,8 +105,7 @@ namespace Com.Garrano.Mobile.Sdk.Api.Button {
 		public static new global::Com.Garrano.Mobile.Sdk.Api.Button.GarranoButtonTheme Garrano {
 			get {
 				const string __id = "GARRANO.Lcom/garrano/mobile/sdk/api/button/GarranoButtonTheme;";
-				var o = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Garrano.Mobile.Sdk.Api.Button.GarranoButtonTheme> (o.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Garrano.Mobile.Sdk.Api.Button.GarranoButtonTheme> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -117,8 +114,7 @@ namespace Com.Garrano.Mobile.Sdk.Api.Button {
 		public static new global::Com.Garrano.Mobile.Sdk.Api.Button.GarranoButtonTheme Light {
 			get {
 				const string __id = "LIGHT.Lcom/garrano/mobile/sdk/api/button/GarranoButtonTheme;";
-				var o = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.Garrano.Mobile.Sdk.Api.Button.GarranoButtonTheme> (o.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Garrano.Mobile.Sdk.Api.Button.GarranoButtonTheme> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 	}
