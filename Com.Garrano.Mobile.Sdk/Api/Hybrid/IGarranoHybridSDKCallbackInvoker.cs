@@ -92,8 +92,6 @@ namespace Com.Garrano.Mobile.Sdk.Api.Hybrid
 		/// can still call it. It is created once, on the first request.
 		/// </summary>
 		static Delegate? cb_didHideFullscreenContent_Landroid_webkit_WebView_Lcom_garrano_mobile_sdk_api_OnCompletion_;
-#pragma warning restore CS0169
-#pragma warning disable CS0169
 		static Delegate GetDidHideFullscreenContent_Landroid_webkit_WebView_Lcom_garrano_mobile_sdk_api_OnCompletion_Handler ()
 		{
 			if (cb_didHideFullscreenContent_Landroid_webkit_WebView_Lcom_garrano_mobile_sdk_api_OnCompletion_ == null)
@@ -135,8 +133,6 @@ namespace Com.Garrano.Mobile.Sdk.Api.Hybrid
 #pragma warning disable CS0169
 
 		static Delegate? cb_didShowFullscreenContent_Landroid_webkit_WebView_Lcom_garrano_mobile_sdk_api_OnCompletion_;
-#pragma warning restore CS0169
-#pragma warning disable CS0169
 		static Delegate GetDidShowFullscreenContent_Landroid_webkit_WebView_Lcom_garrano_mobile_sdk_api_OnCompletion_Handler ()
 		{
 			if (cb_didShowFullscreenContent_Landroid_webkit_WebView_Lcom_garrano_mobile_sdk_api_OnCompletion_ == null)
@@ -167,8 +163,6 @@ namespace Com.Garrano.Mobile.Sdk.Api.Hybrid
 #pragma warning disable CS0169
 
 		static Delegate? cb_onErrorOccurred_Landroid_webkit_WebView_Lcom_garrano_mobile_sdk_GarranoMobileSDKError_;
-#pragma warning restore CS0169
-#pragma warning disable CS0169
 		static Delegate GetOnErrorOccurred_Landroid_webkit_WebView_Lcom_garrano_mobile_sdk_GarranoMobileSDKError_Handler ()
 		{
 			if (cb_onErrorOccurred_Landroid_webkit_WebView_Lcom_garrano_mobile_sdk_GarranoMobileSDKError_ == null)
@@ -203,8 +197,6 @@ namespace Com.Garrano.Mobile.Sdk.Api.Hybrid
 #pragma warning disable CS0169
 
 		static Delegate? cb_willHideFullscreenContent_Landroid_webkit_WebView_Lcom_garrano_mobile_sdk_api_OnCompletion_;
-#pragma warning restore CS0169
-#pragma warning disable CS0169
 		static Delegate GetWillHideFullscreenContent_Landroid_webkit_WebView_Lcom_garrano_mobile_sdk_api_OnCompletion_Handler ()
 		{
 			if (cb_willHideFullscreenContent_Landroid_webkit_WebView_Lcom_garrano_mobile_sdk_api_OnCompletion_ == null)
@@ -235,8 +227,6 @@ namespace Com.Garrano.Mobile.Sdk.Api.Hybrid
 #pragma warning disable CS0169
 
 		static Delegate? cb_willShowFullscreenContent_Landroid_webkit_WebView_Lcom_garrano_mobile_sdk_api_OnCompletion_;
-#pragma warning restore CS0169
-#pragma warning disable CS0169
 		static Delegate GetWillShowFullscreenContent_Landroid_webkit_WebView_Lcom_garrano_mobile_sdk_api_OnCompletion_Handler ()
 		{
 			if (cb_willShowFullscreenContent_Landroid_webkit_WebView_Lcom_garrano_mobile_sdk_api_OnCompletion_ == null)
