@@ -1749,7 +1749,7 @@ namespace Obdeno.Droid {
         }
         
         // The ids of the layout and views the activity and the navigation bar renderer use, and
-        // the styleable arrays that Resource.2.Designer.cs fills in its static constructor.
+        // the styleable arrays that Resource.Styleable.Designer.cs fills in its static constructor.
         public partial class Id {
             
             public const int toolbar = 2131361792;

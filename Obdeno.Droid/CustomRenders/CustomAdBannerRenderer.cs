@@ -60,7 +60,7 @@ namespace Obdeno.Droid.CustomRenders
                 adView.LoadAd(adRequestBuilder.Build());
                 // A smart banner's height follows the screen; every other size keeps its own
                 // height in dp, so a large or leaderboard ad is not clipped.
-                e.NewElement.HeightRequest = (Element as AdBanner).Size == AdBanner.Sizes.SmartBannerPortrait ? (double)(GetSmartBannerDpHeight()) : adView.AdSize.Height;
+                e.NewElement.HeightRequest = (Element as AdBanner).Size == AdBanner.Sizes.SmartBannerPortrait ? GetSmartBannerDpHeight() : adView.AdSize.Height;
                 SetNativeControl(adView);
             }
         }
