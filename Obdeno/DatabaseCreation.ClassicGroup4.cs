@@ -20,7 +20,7 @@ namespace Obdeno
 		/// </summary>
 		public static Group CreateGroup4()
 		{
-			// The "true" and 60 are the unlocked flag and worth described for this group. Each
+			// The "true" and 60 are the locked flag and the levels needed for this group. Each
 			// TeamPlayed is a club name followed by a start year and an end year. The same year
 			// may appear twice, as in ("Atletico Mineiro", 2014, 2014), for a spell within one
 			// season. A club can appear more than once in one list, as Real Madrid does for

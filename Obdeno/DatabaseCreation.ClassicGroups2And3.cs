@@ -302,10 +302,10 @@ namespace Obdeno
             var listLevels2 = new List<Level>{level1,level2,level3,level4,level5,level6,level7,level8,level9,level10,level11,level12,level13,level14,
                                               level15,level16,level17,level18,level19,level20,level21,level22,level23,level24,level25,level26,
                                               level27,level28,level29,level30};
-            // Group id "2", title "Classic", then a flag, then the unlock cost of 20. The same
-            // title is reused by group 3, so groups are told apart by id and not by title.
-            var group = new Group("2", "Classic",true,20, listLevels2);
-            return group;
+            // Group id "2", title "Classic", then the locked flag, then the 20 levels needed to
+            // unlock it. The same title is reused by group 3, so groups are told apart by id and
+            // not by title.
+            return new Group("2", "Classic",true,20, listLevels2);
         }
 
         /// <summary>
@@ -567,10 +567,9 @@ namespace Obdeno
                                               level21,level22,level23,level24,level25,level26,level27,level28,level29,level30
             };
 
-            // Group 3 costs 40 to unlock, twice the 20 of group 2. Raising one cost without the
-            // other changes the order in which players can afford the groups.
-            var group = new Group("3", "Classic", true, 40, listLevels3);
-            return group;
+            // Group 3 needs 40 levels to unlock, twice the 20 of group 2. Raising one need without
+            // the other changes the order in which players can open the groups.
+            return new Group("3", "Classic", true, 40, listLevels3);
 
         }
 
