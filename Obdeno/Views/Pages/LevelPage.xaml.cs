@@ -51,8 +51,8 @@ namespace Obdeno.Views.Pages
             eventTracker = DependencyService.Get<IFirebaseAnalytics>();
             
             // Each tile's share of the screen width, after column gaps and the grid's 8 + 8
-            // margin. With a 360 wide screen, the default column spacing of 6 and 7 letters per
-            // row: (360 - (6*6 + 16)) / 7 = 44.
+            // margin. With a 360 wide screen, the default column spacing of 6 and 8 letters per
+            // row: (360 - (6*7 + 16)) / 8 = 37.75.
             lettersButtonsWidth = (App.ScreenWidth - (lettersGrid.ColumnSpacing*(App.lettersPerRow - 1) + lettersGrid.Margin.Left + lettersGrid.Margin.Right))/App.lettersPerRow;
 
             double heightToMaximumScreen = 6.25;
@@ -83,8 +83,8 @@ namespace Obdeno.Views.Pages
                 // Order is the team's index in TeamPlayeds and teamsButtons. Clicks and the arrows
                 // use it to keep the selected button and the shown team in step.
                 tp.Order = i;
-                Views.CustomViews.TeamButtonView tbv= new Views.CustomViews.TeamButtonView(tp.SourceImage);
-                tbv.Clicked += new EventHandler((sender, ea) =>
+                TeamButtonView teamButton = new TeamButtonView(tp.SourceImage);
+                teamButton.Clicked += new EventHandler((sender, ea) =>
                 {
                     // IsLast is read when the click happens, so it has already been set by the end
                     // of the loop. IsFirst is not set here and comes from the model.
@@ -103,8 +103,8 @@ namespace Obdeno.Views.Pages
                     teamName.FontSize = 16;
                     teamYear.FontSize = 12;
                 }
-                teamsView.Children.Add(tbv);
-                teamsButtons.Add(tbv);
+                teamsView.Children.Add(teamButton);
+                teamsButtons.Add(teamButton);
 
                 // A small arrow image goes between consecutive team buttons, never after the last
                 // one. Only the last team gets IsLast = true.
@@ -413,8 +413,7 @@ namespace Obdeno.Views.Pages
             }
             else
             {
-                bool aux = App.adInterstitial.ShowAd();
-                if(aux)
+                if(App.adInterstitial.ShowAd())
                     App.AddCounter = 0;
             }
         }
