@@ -43,10 +43,10 @@ namespace Obdeno.Views.Pages
             var Group = (e.Item as Obdeno.Model.Group);
             if (!Group.Locked)
             {
-                var S = Navigation.NavigationStack;
+                var stack = Navigation.NavigationStack;
                 // Only push when the top page is not already a LevelsPage, so rapid double taps
                 // open one levels page.
-                if(S[S.Count-1].GetType()!=typeof(LevelsPage))
+                if(stack[stack.Count-1].GetType()!=typeof(LevelsPage))
                 Navigation.PushAsync(new LevelsPage(Group.ID) { Title = Group.GeneralName });
             }
             else

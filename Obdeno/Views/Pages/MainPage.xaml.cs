@@ -82,14 +82,12 @@ namespace Obdeno.Views.Pages
 
         async void Handle_Language_Clicked(object sender, EventArgs e)
         {
-            LanguageSelectorPopUp languageSelectorPopUp = new LanguageSelectorPopUp();
-            await Navigation.PushPopupAsync(languageSelectorPopUp, true);
+            await Navigation.PushPopupAsync(new LanguageSelectorPopUp(), true);
         }
 
         async void Handle_How_To_Play_Tapped(object sender, EventArgs e)
         {
-            HowToPlayPopUp howToPlayPopUp = new HowToPlayPopUp();
-            await Navigation.PushPopupAsync(howToPlayPopUp, true);
+            await Navigation.PushPopupAsync(new HowToPlayPopUp(), true);
         }
 
 

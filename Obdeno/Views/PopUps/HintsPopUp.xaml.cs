@@ -41,8 +41,7 @@ namespace Obdeno.Views.PopUps
 
             // The list is sized to fit every row, e.g. 55 × 4 = 220. This matches the hidden
             // scroll bar.
-            int ListHeight = hintHeight * this.hints.Count;
-            hintsListView.HeightRequest = ListHeight;
+            hintsListView.HeightRequest = hintHeight * this.hints.Count;
         }
 
         // Handle hint click
