@@ -28,8 +28,8 @@ namespace Obdeno
         public static LoadingPopupPage LoadingPage;
 
         public static IAdInterstitial adInterstitial;
-        public static int AddCounter = 0;
-        public static int PagesLoadedTillShowAdd = 3;
+        public static int AdCounter = 0;
+        public static int PagesLoadedTillShowAd = 3;
         public static int RewardedVideoCounter = 0;
         public static int RewardedVideoLimit = 3;
 

@@ -17,7 +17,7 @@ namespace Obdeno.Tests
             dataFolder = dataFolder ?? Path.Combine(NewDataFolder(), "data");
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", dataFolder);
             // Each start on a phone is a new process: the app's counters start anew.
-            App.AddCounter = 0;
+            App.AdCounter = 0;
             App.RewardedVideoCounter = 0;
             var phone = new Phone();
             phone.Start();

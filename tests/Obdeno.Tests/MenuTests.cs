@@ -78,7 +78,7 @@ namespace Obdeno.Tests
             Assert.Contains("AD banner MEDIUM_RECTANGLE", phone.Screen);
             phone.Tap("Classic");
             phone.Tap("Group 1");
-            for (int page = 1; page <= App.PagesLoadedTillShowAdd; page++)
+            for (int page = 1; page <= App.PagesLoadedTillShowAd; page++)
             {
                 phone.Tap("1");
                 Assert.Contains("AD banner SMART_BANNER", phone.Screen);

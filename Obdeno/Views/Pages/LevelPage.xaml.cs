@@ -407,14 +407,14 @@ namespace Obdeno.Views.Pages
             
             // Counts page openings until the limit is reached. After that an ad is tried on every
             // appearance until ShowAd reports success, which resets the counter.
-            if (App.AddCounter < App.PagesLoadedTillShowAdd)
+            if (App.AdCounter < App.PagesLoadedTillShowAd)
             {
-                App.AddCounter++;
+                App.AdCounter++;
             }
             else
             {
                 if(App.adInterstitial.ShowAd())
-                    App.AddCounter = 0;
+                    App.AdCounter = 0;
             }
         }
 
